@@ -1,0 +1,34 @@
+using System.IO;
+
+namespace BaseX
+{
+    /// <summary>
+    /// Animation track for double3 values
+    /// </summary>
+    public class DiscreteDouble3AnimationTrack : DiscreteAnimationTrack<double3>
+    {
+        protected override void EncodeElements(BinaryWriter bw)
+        {
+            for (int i = 0; i < this.FrameCount; i++)
+            {
+                var kf = keyframes[i];
+                bw.Write(kf.time);
+                bw.Write(in kf.value);
+            }
+        }
+
+        /// <summary>
+        /// Reads each frame as EncodeElements writes it, a float time then the value, and appends
+        /// it after any keyframes already in the list.
+        /// </summary>
+        protected override void DecodeElements(BinaryReader br, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                float t = br.ReadSingle();
+                double3 value = br.Read3D_Double();
+                keyframes.Add(new DiscreteKeyframe<double3>(value, t));
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.IO;
+
+namespace BaseX
+{
+    /// <summary>
+    /// Discrete int2 track. Each keyframe is written as its time followed by its value.
+    /// </summary>
+    public class DiscreteInt2AnimationTrack : DiscreteAnimationTrack<int2>
+    {
+
+        protected override void EncodeElements(BinaryWriter bw)
+        {
+            for (int i = 0; i < FrameCount; i++)
+            {
+                DiscreteKeyframe<int2> frame = keyframes[i];
+                bw.Write(frame.time);
+                bw.Write(frame.value);
+            }
+        }
+
+        protected override void DecodeElements(BinaryReader br, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                var time = br.ReadSingle();
+                // The value is read after the time, matching the order that EncodeElements writes.
+                var element = br.Read2D_Int32();
+                keyframes.Add(new DiscreteKeyframe<int2>(element, time));
+            }
+        }
+    }
+}

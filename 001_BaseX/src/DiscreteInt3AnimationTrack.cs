@@ -1,0 +1,34 @@
+using System.IO;
+
+namespace BaseX
+{
+    /// <summary>
+    /// Animation track for int3 values
+    /// </summary>
+    public class DiscreteInt3AnimationTrack : DiscreteAnimationTrack<int3>
+    {
+        /// <summary>
+        /// Each frame is a float time followed by the value, with no separator; DecodeElements must
+        /// read the same two fields in this order.
+        /// </summary>
+        protected override void EncodeElements(BinaryWriter bw)
+        {
+            for (int i = 0; i < this.FrameCount; i++)
+            {
+                var kf = keyframes[i];
+                bw.Write(kf.time);
+                bw.Write(in kf.value);
+            }
+        }
+
+        protected override void DecodeElements(BinaryReader br, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                float t = br.ReadSingle();
+                int3 value = br.Read3D_Int32();
+                keyframes.Add(new DiscreteKeyframe<int3>(value, t));
+            }
+        }
+    }
+}

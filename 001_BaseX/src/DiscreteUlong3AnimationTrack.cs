@@ -1,0 +1,34 @@
+using System.IO;
+
+namespace BaseX
+{
+    /// <summary>
+    /// Animation track for ulong3 values
+    /// </summary>
+    public class DiscreteUlong3AnimationTrack : DiscreteAnimationTrack<ulong3>
+    {
+        protected override void EncodeElements(BinaryWriter bw)
+        {
+            for (int i = 0; i < this.FrameCount; i++)
+            {
+                var kf = keyframes[i];
+                bw.Write(kf.time);
+                bw.Write(in kf.value);
+            }
+        }
+
+        /// <summary>
+        /// Reads each frame as EncodeElements writes it, a float time then the value, and appends
+        /// it after any keyframes already in the list.
+        /// </summary>
+        protected override void DecodeElements(BinaryReader br, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                float t = br.ReadSingle();
+                ulong3 value = br.Read3D_UInt64();
+                keyframes.Add(new DiscreteKeyframe<ulong3>(value, t));
+            }
+        }
+    }
+}

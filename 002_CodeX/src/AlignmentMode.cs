@@ -1,0 +1,10 @@
+namespace CodeX;
+
+/// <summary>
+/// Two ways to align content.
+/// </summary>
+public enum AlignmentMode
+{
+	Geometric,
+	LineBased
+}

@@ -1,0 +1,11 @@
+namespace CodeX;
+
+/// <summary>
+/// Whether alpha is kept, removed or added.
+/// </summary>
+public enum AlphaHandling
+{
+	KeepOriginal,
+	ForceRGB,
+	ForceRGBA
+}
