@@ -6,13 +6,6 @@ namespace BaseX;
 public static partial class MathX
 {
 	/// <summary>
-	/// This is the tolerance used by the two-argument double3 Approximately. Changing it changes
-	/// every call that omits epsilon. Callers that need a different tolerance should pass one to
-	/// the three-argument overload.
-	/// </summary>
-	public const double APPROXIMATELY_DOUBLE_EPSILON = 1.7800590868057611e-307;
-
-	/// <summary>
 	/// Blends a scalar start, repeated into x, y and z, toward a float3 with t clamped to [0, 1].
 	/// Unlike every other overload here it works in float, not double. For example, from 2, to (4,
 	/// 6, 10) and t 0.5 give (3, 4, 6).

@@ -398,6 +398,9 @@ public readonly partial struct doubleQ : IEquatable<doubleQ>, IQuaternion<double
         return MathX.Dot(in a, in b) > 1f - 0.000001f;
     }
 
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public static bool operator !=(in doubleQ a, in doubleQ b) => !(a == b);
+
     public override int GetHashCode()
     {
         // Multiply-by-397 and xor combine in field order, so (1, 2, 3, 4) and (4, 3, 2, 1)

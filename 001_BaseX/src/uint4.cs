@@ -17,371 +17,371 @@ public readonly partial struct uint4 : IVector<uint>
     /// This is a shortcut for "uint4(x, y, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xyxy => new uint4(x, y, x, y);
+    public uint4 xyxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, y, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, y, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yyxy => new uint4(y, y, x, y);
+    public uint4 yyxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, y, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, y, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zyxy => new uint4(z, y, x, y);
+    public uint4 zyxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, y, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, y, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wyxy => new uint4(w, y, x, y);
+    public uint4 wyxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, y, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, y, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _yxy => new uint4(0, y, x, y);
+    public uint4 _yxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, y, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, z, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xzxy => new uint4(x, z, x, y);
+    public uint4 xzxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, z, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, z, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yzxy => new uint4(y, z, x, y);
+    public uint4 yzxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, z, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, z, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zzxy => new uint4(z, z, x, y);
+    public uint4 zzxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, z, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, z, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wzxy => new uint4(w, z, x, y);
+    public uint4 wzxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, z, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, z, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _zxy => new uint4(0, z, x, y);
+    public uint4 _zxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, z, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, w, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xwxy => new uint4(x, w, x, y);
+    public uint4 xwxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, w, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, w, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 ywxy => new uint4(y, w, x, y);
+    public uint4 ywxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, w, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, w, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zwxy => new uint4(z, w, x, y);
+    public uint4 zwxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, w, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, w, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wwxy => new uint4(w, w, x, y);
+    public uint4 wwxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, w, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, w, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _wxy => new uint4(0, w, x, y);
+    public uint4 _wxy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, w, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, 0, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 x_xy => new uint4(x, 0, x, y);
+    public uint4 x_xy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, 0, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, 0, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 y_xy => new uint4(y, 0, x, y);
+    public uint4 y_xy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, 0, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, 0, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 z_xy => new uint4(z, 0, x, y);
+    public uint4 z_xy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, 0, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, 0, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 w_xy => new uint4(w, 0, x, y);
+    public uint4 w_xy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, 0, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, 0, x, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 __xy => new uint4(0, 0, x, y);
+    public uint4 __xy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, 0, x, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, x, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xxyy => new uint4(x, x, y, y);
+    public uint4 xxyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, x, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, x, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yxyy => new uint4(y, x, y, y);
+    public uint4 yxyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, x, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, x, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zxyy => new uint4(z, x, y, y);
+    public uint4 zxyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, x, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, x, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wxyy => new uint4(w, x, y, y);
+    public uint4 wxyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, x, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, x, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _xyy => new uint4(0, x, y, y);
+    public uint4 _xyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, x, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, y, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xyyy => new uint4(x, y, y, y);
+    public uint4 xyyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, y, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, y, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yyyy => new uint4(y, y, y, y);
+    public uint4 yyyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, y, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, y, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zyyy => new uint4(z, y, y, y);
+    public uint4 zyyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, y, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, y, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wyyy => new uint4(w, y, y, y);
+    public uint4 wyyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, y, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, y, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _yyy => new uint4(0, y, y, y);
+    public uint4 _yyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, y, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, z, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xzyy => new uint4(x, z, y, y);
+    public uint4 xzyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, z, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, z, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yzyy => new uint4(y, z, y, y);
+    public uint4 yzyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, z, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, z, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zzyy => new uint4(z, z, y, y);
+    public uint4 zzyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, z, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, z, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wzyy => new uint4(w, z, y, y);
+    public uint4 wzyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, z, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, z, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _zyy => new uint4(0, z, y, y);
+    public uint4 _zyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, z, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, w, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xwyy => new uint4(x, w, y, y);
+    public uint4 xwyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, w, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, w, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 ywyy => new uint4(y, w, y, y);
+    public uint4 ywyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, w, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, w, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zwyy => new uint4(z, w, y, y);
+    public uint4 zwyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, w, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, w, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wwyy => new uint4(w, w, y, y);
+    public uint4 wwyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, w, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, w, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _wyy => new uint4(0, w, y, y);
+    public uint4 _wyy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, w, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, 0, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 x_yy => new uint4(x, 0, y, y);
+    public uint4 x_yy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, 0, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, 0, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 y_yy => new uint4(y, 0, y, y);
+    public uint4 y_yy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, 0, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, 0, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 z_yy => new uint4(z, 0, y, y);
+    public uint4 z_yy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, 0, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, 0, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 w_yy => new uint4(w, 0, y, y);
+    public uint4 w_yy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, 0, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, 0, y, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 __yy => new uint4(0, 0, y, y);
+    public uint4 __yy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, 0, y, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, x, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xxzy => new uint4(x, x, z, y);
+    public uint4 xxzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, x, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, x, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yxzy => new uint4(y, x, z, y);
+    public uint4 yxzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, x, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, x, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zxzy => new uint4(z, x, z, y);
+    public uint4 zxzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, x, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, x, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wxzy => new uint4(w, x, z, y);
+    public uint4 wxzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, x, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, x, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _xzy => new uint4(0, x, z, y);
+    public uint4 _xzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, x, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, y, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xyzy => new uint4(x, y, z, y);
+    public uint4 xyzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, y, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, y, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yyzy => new uint4(y, y, z, y);
+    public uint4 yyzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, y, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, y, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zyzy => new uint4(z, y, z, y);
+    public uint4 zyzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, y, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, y, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wyzy => new uint4(w, y, z, y);
+    public uint4 wyzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, y, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, y, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _yzy => new uint4(0, y, z, y);
+    public uint4 _yzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, y, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, z, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xzzy => new uint4(x, z, z, y);
+    public uint4 xzzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, z, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, z, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yzzy => new uint4(y, z, z, y);
+    public uint4 yzzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, z, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, z, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zzzy => new uint4(z, z, z, y);
+    public uint4 zzzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, z, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, z, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wzzy => new uint4(w, z, z, y);
+    public uint4 wzzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, z, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, z, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _zzy => new uint4(0, z, z, y);
+    public uint4 _zzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, z, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, w, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xwzy => new uint4(x, w, z, y);
+    public uint4 xwzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, w, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, w, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 ywzy => new uint4(y, w, z, y);
+    public uint4 ywzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, w, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, w, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zwzy => new uint4(z, w, z, y);
+    public uint4 zwzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, w, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, w, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wwzy => new uint4(w, w, z, y);
+    public uint4 wwzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, w, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, w, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 _wzy => new uint4(0, w, z, y);
+    public uint4 _wzy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, w, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, 0, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 x_zy => new uint4(x, 0, z, y);
+    public uint4 x_zy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, 0, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, 0, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 y_zy => new uint4(y, 0, z, y);
+    public uint4 y_zy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, 0, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, 0, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 z_zy => new uint4(z, 0, z, y);
+    public uint4 z_zy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, 0, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, 0, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 w_zy => new uint4(w, 0, z, y);
+    public uint4 w_zy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, 0, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(0, 0, z, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 __zy => new uint4(0, 0, z, y);
+    public uint4 __zy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(0, 0, z, y); }
     /// <summary>
     /// This is a shortcut for "uint4(x, x, w, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 xxwy => new uint4(x, x, w, y);
+    public uint4 xxwy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(x, x, w, y); }
     /// <summary>
     /// This is a shortcut for "uint4(y, x, w, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 yxwy => new uint4(y, x, w, y);
+    public uint4 yxwy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(y, x, w, y); }
     /// <summary>
     /// This is a shortcut for "uint4(z, x, w, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 zxwy => new uint4(z, x, w, y);
+    public uint4 zxwy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(z, x, w, y); }
     /// <summary>
     /// This is a shortcut for "uint4(w, x, w, y)" which is a common operation in shaders.
     /// </summary>
     [JsonIgnore, DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    [MethodImpl(MethodImplOptions.AggressiveInlining)] public uint4 wxwy => new uint4(w, x, w, y);
+    public uint4 wxwy { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new uint4(w, x, w, y); }
 #endregion
 }
