@@ -33,16 +33,28 @@ public static class Coder<T>
 		var a = Expression.Parameter(type);
 		var b = Expression.Parameter(type);
 		var s = Expression.Parameter(typeof(float));
-		// MathX.Lerp takes most types by 'in', which an expression call passes like a value.
-		var lerpMethod = typeof(MathX).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m =>
-			m.Name == "Lerp" && m.ReturnType == type && m.GetParameters().Select(p => p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)
-				.SequenceEqual(new[] { type, type, typeof(float) }));
+		var lerpMethod = Find(typeof(MathX), "Lerp", type, type, typeof(float));
 		if (lerpMethod != null)
 			lerp = Expression.Lambda<Func<T, T, float, T>>(Expression.Call(lerpMethod, a, b, s), a, b, s).Compile();
-		add = Build<Func<T, T, T>>(() => Expression.Add(a, b), a, b);
+		// The BaseX types declare their operators; the .NET numbers have built-in ones.
+		add = Build<Func<T, T, T>>(() => Operator("op_Addition", a, b) ?? Expression.Add(a, b), a, b);
 		// Types without a float product may have a double one.
-		scale = Build<Func<T, float, T>>(() => Expression.Multiply(a, s), a, s)
-			?? Build<Func<T, float, T>>(() => Expression.Multiply(a, Expression.Convert(s, typeof(double))), a, s);
+		scale = Build<Func<T, float, T>>(() => Operator("op_Multiply", a, s) ?? Operator("op_Multiply", a, Expression.Convert(s, typeof(double)))
+			?? Expression.Multiply(a, s), a, s);
+	}
+
+	/// <summary>
+	/// A public static method of owner returning T; parameters passed by 'in' match their plain
+	/// type, since an expression call passes them like values.
+	/// </summary>
+	private static MethodInfo Find(Type owner, string name, params Type[] parameters) =>
+		owner.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == name && m.ReturnType == typeof(T)
+			&& m.GetParameters().Select(p => p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).SequenceEqual(parameters));
+
+	private static Expression Operator(string name, Expression x, Expression y)
+	{
+		var method = Find(typeof(T), name, x.Type, y.Type);
+		return method == null ? null : Expression.Call(method, x, y);
 	}
 
 	private static F Build<F>(Func<Expression> body, params ParameterExpression[] parameters) where F : Delegate
