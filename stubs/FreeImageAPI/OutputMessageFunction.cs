@@ -1,0 +1,5 @@
+// Replacement of FreeImageAPI (OutputMessageFunction): the handler type of FreeImageEngine.Message.
+namespace FreeImageAPI
+{
+    public delegate void OutputMessageFunction(FREE_IMAGE_FORMAT fif, string message);
+}
