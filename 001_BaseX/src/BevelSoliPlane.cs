@@ -107,6 +107,24 @@ public class BevelSoliPlane
 		p5.Normal = new float2(-1f, -1f);
 	}
 
+	/// <summary>
+	/// Places the six points on the Width by Height rectangle centred on the origin, with the top
+	/// left and bottom right corners cut off by TopLeftCut and BottomRightCut, and builds it.
+	/// </summary>
+	public void Update()
+	{
+		float x = Width / 2f;
+		float y = Height / 2f;
+		p0.Position = new float2(0f - x, y - TopLeftCut);
+		p1.Position = new float2(0f - x + TopLeftCut, y);
+		p2.Position = new float2(x, y);
+		p3.Position = new float2(x, 0f - y + BottomRightCut);
+		p4.Position = new float2(x - BottomRightCut, 0f - y);
+		p5.Position = new float2(0f - x, 0f - y);
+		builder.Thickness = Thickness;
+		builder.Update();
+	}
+
 	private float ComputeBorderWidth(float thickness)
 	{
 		if (!Relief)

@@ -116,6 +116,29 @@ public class BevelSoliStripe
 		builder = null;
 	}
 
+	/// <summary>
+	/// Places the four points on a Width by Height band centred on the origin whose top edge is
+	/// shortened by the slant offsets, sets their normals so the bevel is equally wide on every
+	/// edge, and builds it.
+	/// </summary>
+	public void Update()
+	{
+		float x = Width / 2f;
+		float y = Height / 2f;
+		float left = MathX.Abs(LeftSlantAngle) * MathX.Deg2Rad;
+		float right = MathX.Abs(RightSlantAngle) * MathX.Deg2Rad;
+		p0.Position = new float2(0f - x, 0f - y);
+		p1.Position = new float2(0f - x + LeftSlantOffset, y);
+		p2.Position = new float2(x - RightSlantOffset, y);
+		p3.Position = new float2(x, 0f - y);
+		p0.Normal = new float2((0f - (1f + MathX.Sin(left))) / MathX.Cos(left), -1f);
+		p1.Normal = new float2((0f - (1f - MathX.Sin(left))) / MathX.Cos(left), 1f);
+		p2.Normal = new float2((1f - MathX.Sin(right)) / MathX.Cos(right), 1f);
+		p3.Normal = new float2((1f + MathX.Sin(right)) / MathX.Cos(right), -1f);
+		builder.Thickness = Thickness;
+		builder.Update();
+	}
+
 	private float ComputeBorderWidth(float thickness)
 	{
 		if (!Relief)

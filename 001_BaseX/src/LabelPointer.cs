@@ -34,4 +34,27 @@ public class LabelPointer : MeshXShape
 			AllTriangles.Add(quadTriangles.second);
 		}
 	}
+
+	/// <summary>
+	/// Quad 0 is a bar Width thick running from LabelPoint along the label's right axis for
+	/// LabelWidth * ExpandLerp; quad 1 is the pointer, Width wide, from TargetPoint to LabelPoint.
+	/// The dual-sided back quads repeat them.
+	/// </summary>
+	public override void Update()
+	{
+		float3 barEnd = LabelPoint + LabelRotation * float3.Right * (LabelWidth * ExpandLerp);
+		float3 barHalf = LabelRotation * float3.Up * (Width / 2f);
+		float3 pointerHalf = MathX.Cross(LabelRotation * float3.Forward, LabelPoint - TargetPoint).Normalized * (Width / 2f);
+		float3[] corners =
+		{
+			LabelPoint - barHalf, barEnd - barHalf, barEnd + barHalf, LabelPoint + barHalf,
+			TargetPoint - pointerHalf, LabelPoint - pointerHalf, LabelPoint + pointerHalf, TargetPoint + pointerHalf
+		};
+		for (int i = 0; i < AllVertices.Count; i++)
+		{
+			AllVertices.Positions[i] = corners[i % 8];
+		}
+		TransformVertices(false);
+		Mesh.RecalculateNormals(AllTriangles, false, false);
+	}
 }

@@ -66,4 +66,38 @@ public class Screw : MeshXShape
 	{
 		return AllVertices[segment * CurvePoints + point];
 	}
+
+	/// <summary>
+	/// Turns the curve about Axis in Segments steps up to Angle degrees. UVs run over segments (u)
+	/// and curve points (v), times UVScale. Normals come from the faces; the wrap flags make the
+	/// first and last segment (or curve point) share their normals, for a closed seam.
+	/// </summary>
+	public override void Update()
+	{
+		for (int i = 0; i <= Segments; i++)
+		{
+			floatQ rotation = floatQ.AxisAngle(Axis, Angle * i / Segments);
+			for (int j = 0; j < CurvePoints; j++)
+			{
+				Vertex vertex = GetVertex(i, j);
+				vertex.Position = rotation * curvePoints[j];
+				vertex.UV0 = new float2(i / (float)Segments, j / (float)MathX.Max(1, CurvePoints - 1)) * UVScale;
+			}
+		}
+		TransformVertices(false);
+		Mesh.RecalculateNormals(AllTriangles, false, false);
+		for (int k = 0; k < CurvePoints && WrapAroundSegments; k++)
+		{
+			ShareNormal(GetVertex(0, k), GetVertex(Segments, k));
+		}
+		for (int k = 0; k <= Segments && WrapAroundCurve; k++)
+		{
+			ShareNormal(GetVertex(k, 0), GetVertex(k, CurvePoints - 1));
+		}
+	}
+
+	private static void ShareNormal(Vertex a, Vertex b)
+	{
+		a.Normal = b.Normal = (a.Normal + b.Normal).Normalized;
+	}
 }

@@ -1,0 +1,6 @@
+namespace BaseX;
+
+public class PointSubmesh : Submesh
+{
+	public override int IndicesPerElement => 1;
+}
