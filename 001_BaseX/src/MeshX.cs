@@ -26,6 +26,11 @@ public partial class MeshX
 
 	private readonly List<Submesh> _submeshes = new List<Submesh>();
 
+	/// <summary>
+	/// Shapes built into this mesh; removals re-index their vertex and triangle handles.
+	/// </summary>
+	internal readonly List<MeshXShape> Shapes = new List<MeshXShape>();
+
 	public int VertexCount { get; private set; }
 
 	public float3[] RawPositions => _positions;
@@ -282,8 +287,9 @@ public partial class MeshX
 	}
 
 	/// <summary>
-	/// With updateIndices the submesh indices follow their vertices to the new places, and
-	/// elements that used a removed vertex are removed too; without it indices stay as they are.
+	/// With updateIndices the submesh indices and the shapes' vertex handles follow their
+	/// vertices to the new places, and elements that used a removed vertex are removed too;
+	/// without it indices stay as they are.
 	/// </summary>
 	public void RemoveVertices(int index, int count, bool updateIndices)
 	{
@@ -325,6 +331,18 @@ public partial class MeshX
 			{
 				submesh.Remap(remap);
 			}
+			foreach (MeshXShape shape in Shapes)
+			{
+				shape.AllVertices.Remap(this, remap);
+			}
+		}
+	}
+
+	internal void RemapTriangles(TriangleSubmesh submesh, int[] remap)
+	{
+		foreach (MeshXShape shape in Shapes)
+		{
+			shape.AllTriangles.Remap(submesh, remap);
 		}
 	}
 

@@ -21,6 +21,7 @@ public abstract class MeshXShape
 	public MeshXShape(MeshX mesh)
 	{
 		Mesh = mesh;
+		Mesh.Shapes.Add(this);
 	}
 
 	public virtual void Update()
@@ -53,5 +54,6 @@ public abstract class MeshXShape
 		Mesh.RemoveVertices(AllVertices);
 		AllTriangles.Clear();
 		AllVertices.Clear();
+		Mesh.Shapes.Remove(this);
 	}
 }

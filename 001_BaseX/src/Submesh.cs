@@ -36,15 +36,24 @@ public abstract class Submesh
 	/// </summary>
 	public void Remove(int index, int count)
 	{
-		Array.Copy(_indices, (index + count) * IndicesPerElement, _indices, index * IndicesPerElement, (Count - index - count) * IndicesPerElement);
-		Count -= count;
+		bool[] removed = new bool[Count];
+		for (int i = index; i < index + count; i++)
+		{
+			removed[i] = true;
+		}
+		Remove(removed);
 	}
 
+	/// <summary>
+	/// Triangle handles of the mesh's shapes follow their triangles; removed ones are dropped.
+	/// </summary>
 	internal void Remove(bool[] removed)
 	{
+		int[] remap = new int[Count];
 		int kept = 0;
 		for (int i = 0; i < Count; i++)
 		{
+			remap[i] = removed[i] ? -1 : kept;
 			if (!removed[i])
 			{
 				Array.Copy(_indices, i * IndicesPerElement, _indices, kept * IndicesPerElement, IndicesPerElement);
@@ -52,6 +61,10 @@ public abstract class Submesh
 			}
 		}
 		Count = kept;
+		if (this is TriangleSubmesh triangles)
+		{
+			Mesh.RemapTriangles(triangles, remap);
+		}
 	}
 
 	/// <summary>

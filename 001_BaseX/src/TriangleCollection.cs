@@ -24,6 +24,29 @@ public class TriangleCollection : IEnumerable<Triangle>
 		_triangles.Clear();
 	}
 
+	/// <summary>
+	/// Moves the handles on submesh to remap[index], dropping those mapped to -1.
+	/// </summary>
+	internal void Remap(TriangleSubmesh submesh, int[] remap)
+	{
+		for (int i = _triangles.Count - 1; i >= 0; i--)
+		{
+			Triangle triangle = _triangles[i];
+			if (triangle.Submesh != submesh || triangle.Index >= remap.Length)
+			{
+				continue;
+			}
+			if (remap[triangle.Index] < 0)
+			{
+				_triangles.RemoveAt(i);
+			}
+			else
+			{
+				_triangles[i] = new Triangle(submesh, remap[triangle.Index]);
+			}
+		}
+	}
+
 	public List<Triangle>.Enumerator GetEnumerator()
 	{
 		return _triangles.GetEnumerator();

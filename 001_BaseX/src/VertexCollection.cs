@@ -37,6 +37,29 @@ public class VertexCollection
 		_vertices.Clear();
 	}
 
+	/// <summary>
+	/// Moves the handles on mesh to remap[index], dropping those mapped to -1.
+	/// </summary>
+	internal void Remap(MeshX mesh, int[] remap)
+	{
+		for (int i = _vertices.Count - 1; i >= 0; i--)
+		{
+			Vertex vertex = _vertices[i];
+			if (vertex.Mesh != mesh || vertex.Index >= remap.Length)
+			{
+				continue;
+			}
+			if (remap[vertex.Index] < 0)
+			{
+				_vertices.RemoveAt(i);
+			}
+			else
+			{
+				_vertices[i] = new Vertex(mesh, remap[vertex.Index]);
+			}
+		}
+	}
+
 	public sealed class PositionList
 	{
 		private readonly VertexCollection _collection;
