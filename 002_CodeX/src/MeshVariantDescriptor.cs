@@ -30,14 +30,14 @@ namespace CodeX
 		[JsonProperty(PropertyName = "dataType")]
 		[JsonPropertyName("dataType")]
 		[Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
-		[JsonConverter(typeof(JsonStringEnumConverter))]
+		[@JsonConverter(typeof(JsonStringEnumConverter))]
 		public MeshDataType? DataType { get; private set; }
 
 
 		[JsonProperty(PropertyName = "compression")]
 		[JsonPropertyName("compression")]
 		[Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
-		[JsonConverter(typeof(JsonStringEnumConverter))]
+		[@JsonConverter(typeof(JsonStringEnumConverter))]
 		public MeshCompression Compression { get; private set; }
 
 

@@ -33,7 +33,7 @@ namespace CodeX
 		[JsonProperty(PropertyName = "targetPlatform")]
 		[JsonPropertyName("targetPlatform")]
 		[Newtonsoft.Json.JsonConverter(typeof(StringEnumConverter))]
-		[JsonConverter(typeof(JsonStringEnumConverter))]
+		[@JsonConverter(typeof(JsonStringEnumConverter))]
 		public ShaderTargetPlatform TargetPlatform { get; private set; }
 
 		public bool IsValid

@@ -1,0 +1,10 @@
+namespace CodeX;
+
+/// <summary>
+/// How variant versions are compared by AssetVariantHelper.VersionEquals.
+/// </summary>
+public enum VersionComparison
+{
+	Exact,
+	AllowNewer
+}
