@@ -38,4 +38,58 @@ public class LocaleAndMetadataTests
 		Assert.Throws<KeyNotFoundException>(() => locale.GetMessagePattern("Missing"));
 		Assert.Equal("pt", LocaleResource.GetMainLanguage("pt-BR"));
 	}
+
+	// Job 14 (mesh part): metadata computed for a mesh file, then kept through JSON and CopyFrom.
+	[Fact]
+	public void MeshMetadataComputed()
+	{
+		string file = Path.Combine(Dir, "mesh.obj");
+		File.WriteAllText(file, "v 0 0 0\nv 2 0 0\nv 0 1 0\nv 0 0 4\nf 1 2 3\nf 1 3 4\nf 1 2 4\n");
+		var meta = MeshMetadata.GenerateMetadata(file);
+		Assert.Equal(file, meta.AssetIdentifier);
+		Assert.True(meta.IsLatestVersion);
+		Assert.Equal((4, 3, 1), (meta.VertexCount, meta.TotalTriangleCount, meta.SubmeshCount));
+		Assert.Equal(new BaseX.float3(2, 1, 4), meta.Bounds.max);
+		Assert.Equal(new BaseX.float3(0, 0, 0), meta.Bounds.min);
+		// Areas 1, 2, 4; longest edges sqrt 5, 17, 20.
+		Assert.Equal(new[] { 1f, 4f, 7f / 3, 2f }, new[] { meta.SmallestTriangleArea, meta.LargestTriangleArea, meta.AverageTriangleArea, meta.MedianTriangleArea });
+		Assert.Equal(MathF.Sqrt(17), meta.MedianTriangleSize, 5);
+		Assert.Equal(MathF.Sqrt(20), meta.LargestTriangleSize, 5);
+		Assert.Equal(3, Assert.Single(meta.SubmeshMetadata).elementCount);
+		Assert.Null(meta.BoneMetadata);
+
+		var json = Newtonsoft.Json.JsonConvert.DeserializeObject<MeshMetadata>(Newtonsoft.Json.JsonConvert.SerializeObject(meta));
+		var copy = new MeshMetadata();
+		copy.CopyFrom((IAssetMetadata)json);
+		Assert.Equal(meta.ToString(), copy.ToString());
+		Assert.Equal(meta.Bounds, copy.Bounds);
+		Assert.Equal(meta.SubmeshMetadata[0].bounds, copy.SubmeshMetadata[0].bounds);
+		Assert.Throws<Exception>(() => copy.CopyFrom(new ShaderMetadata()));
+	}
+
+	[Fact]
+	public void MeshStatisticsPerSubmeshAndEvenMedian()
+	{
+		var mesh = new BaseX.MeshX();
+		foreach (var p in new[] { new BaseX.float3(0, 0, 0), new BaseX.float3(1, 0, 0), new BaseX.float3(0, 1, 0), new BaseX.float3(5, 5, 5) })
+		{
+			var q = p;
+			mesh.AddVertex(ref q);
+		}
+		var empty = MeshMetadata.GenerateMetadata(mesh);
+		Assert.Equal(0f, empty.MedianTriangleArea);
+		var triangles = mesh.AddSubmesh<BaseX.TriangleSubmesh>();
+		triangles.AddTriangle(0, 1, 2);
+		triangles.AddTriangle(0, 2, 1);
+		triangles.AddTriangle(0, 1, 3);
+		triangles.AddTriangle(0, 3, 1);
+		var points = mesh.AddSubmesh<BaseX.PointSubmesh>();
+		points.IncreaseCount(1);
+		var meta = MeshMetadata.GenerateMetadata(mesh);
+		Assert.Equal((4, 1), (meta.TotalTriangleCount, meta.TotalPointCount));
+		// Areas 0.5, 0.5, a, a: the median is the mean of the middle two.
+		Assert.Equal((0.5f + meta.LargestTriangleArea) / 2, meta.MedianTriangleArea);
+		Assert.Equal(new BaseX.float3(5, 5, 5), meta.SubmeshMetadata[0].bounds.max);
+		Assert.Equal((1, 1, new BaseX.float3(0, 0, 0)), (meta.SubmeshMetadata[1].indicesPerElement, meta.SubmeshMetadata[1].elementCount, meta.SubmeshMetadata[1].bounds.max));
+	}
 }
