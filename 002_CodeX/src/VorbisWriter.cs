@@ -49,10 +49,9 @@ namespace CodeX
 			{
 				throw new Exception("Header already written");
 			}
-			HeaderPacketBuilder headerPacketBuilder = new HeaderPacketBuilder();
-			OggPacket packet = headerPacketBuilder.BuildInfoPacket(info);
-			OggPacket packet2 = headerPacketBuilder.BuildCommentsPacket(comments);
-			OggPacket packet3 = headerPacketBuilder.BuildBooksPacket(info);
+			OggPacket packet = HeaderPacketBuilder.BuildInfoPacket(info);
+			OggPacket packet2 = HeaderPacketBuilder.BuildCommentsPacket(comments);
+			OggPacket packet3 = HeaderPacketBuilder.BuildBooksPacket(info);
 			oggStream.PacketIn(packet);
 			oggStream.PacketIn(packet2);
 			oggStream.PacketIn(packet3);

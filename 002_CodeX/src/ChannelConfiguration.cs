@@ -1,0 +1,10 @@
+namespace CodeX
+{
+	public enum ChannelConfiguration
+	{
+		Mono,
+		Stereo,
+		Quad,
+		Surround51
+	}
+}

@@ -1,0 +1,7 @@
+namespace CodeX
+{
+	/// <summary>
+	/// Returns the processed value of one channel of the frame at index.
+	/// </summary>
+	public delegate float RawSampleFilter(int index, int channel, float sample);
+}
