@@ -65,6 +65,15 @@ namespace CodeX
 			// Processing state is only created here, so Finish before any header or audio write
 			// throws.
 			processingState = ProcessingState.Create(info);
+			// The served encoder drops the first half long block of input (decoders then start that
+			// far in), so that much silence goes in ahead of the audio.
+			int lead = info.CodecSetup.BlockSizes[1] / 2;
+			float[][] silence = new float[info.Channels][];
+			for (int i = 0; i < info.Channels; i++)
+			{
+				silence[i] = new float[lead];
+			}
+			processingState.WriteData(silence, lead, 0);
 			HeaderWritten = true;
 		}
 
