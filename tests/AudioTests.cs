@@ -107,6 +107,11 @@ public class AudioTests
 			mono.AdjustVolume(0.5f);
 			Assert.Equal(Sine(2100) * 0.5f / peak, mono.RawSamples[100], 6);
 
+			var before = mono.RawSamples;
+			mono.Resample(RATE / 2);
+			Assert.Equal((2000, 2000, RATE / 2), (mono.SampleCount, mono.RawSamples.Length, mono.SampleRate));
+			Assert.Equal(before[1554], mono.RawSamples[777]);
+
 			// A clip streamed from its WAV is trimmed by re-encoding, then read from the new data.
 			using var streamed = new AudioX(Path.Combine(dir, "Stereo.wav"));
 			streamed.Trim(1000, 3000);

@@ -1265,7 +1265,7 @@ namespace CodeX
 				// halves the frame count.
 				float inverseMutliplier = (float)SampleRate / newSampleRate;
 
-				int newSampleCount = (int)(samples.Length / inverseMutliplier);
+				int newSampleCount = (int)(SampleCount * ChannelCount / inverseMutliplier);
 				// The float length is rounded up to a whole number of frames.
 				int divisionOffset = (newSampleCount % ChannelCount);
 
