@@ -49,10 +49,9 @@ namespace CodeX
 			{
 				throw new Exception("Header already written");
 			}
-			HeaderPacketBuilder headerPacketBuilder = new HeaderPacketBuilder();
-			OggPacket packet = headerPacketBuilder.BuildInfoPacket(info);
-			OggPacket packet2 = headerPacketBuilder.BuildCommentsPacket(comments);
-			OggPacket packet3 = headerPacketBuilder.BuildBooksPacket(info);
+			OggPacket packet = HeaderPacketBuilder.BuildInfoPacket(info);
+			OggPacket packet2 = HeaderPacketBuilder.BuildCommentsPacket(comments);
+			OggPacket packet3 = HeaderPacketBuilder.BuildBooksPacket(info);
 			oggStream.PacketIn(packet);
 			oggStream.PacketIn(packet2);
 			oggStream.PacketIn(packet3);
@@ -66,6 +65,15 @@ namespace CodeX
 			// Processing state is only created here, so Finish before any header or audio write
 			// throws.
 			processingState = ProcessingState.Create(info);
+			// The served encoder drops the first half long block of input (decoders then start that
+			// far in), so that much silence goes in ahead of the audio.
+			int lead = info.CodecSetup.BlockSizes[1] / 2;
+			float[][] silence = new float[info.Channels][];
+			for (int i = 0; i < info.Channels; i++)
+			{
+				silence[i] = new float[lead];
+			}
+			processingState.WriteData(silence, lead, 0);
 			HeaderWritten = true;
 		}
 
