@@ -30,7 +30,7 @@ namespace CodeX
 
         #region Load / Save
 
-		public static Bitmap2D Load(string file, bool generateMipmaps, bool linear, AlphaHandling alphaHandling=AlphaHandling.KeepOriginal, int maxSize=int.MaxValue, float sizeRatio=1.0f)
+		public static Bitmap2D Load(string file, bool generateMipmaps = false, bool linear = false, AlphaHandling alphaHandling=AlphaHandling.KeepOriginal, int maxSize=int.MaxValue, float sizeRatio=1.0f)
 		{
 			return TextureDecoder.Decode(file, generateMipmaps, linear, alphaHandling, maxSize, sizeRatio);
 		}
@@ -416,7 +416,7 @@ namespace CodeX
 
 		public void FindForegroundRegion(color32 backgroundColor, out int2 position, out int2 size)
 		{
-			FindForegroundRegion((bmp, x, y) => bmp.GetPixel32(x, y) != backgroundColor, out position, out size);
+			FindForegroundRegion((bmp, x, y) => !bmp.GetPixel32(x, y).Equals(backgroundColor), out position, out size);
 		}
 
 		public Bitmap2D Trim(Pixel2DPredicate isForeground)
@@ -501,8 +501,8 @@ namespace CodeX
 			{
 				// The colors are mixed by the other bitmap's alpha, while the alphas are summed
 				// and clamped to 0..1. For example, a.a 0.6 plus b.a 0.7 gives 1.
-				color result = MathX.LerpUnclamped(a.rgb, b.rgb, b.a);
-				result.a = MathX.Clamp01(a.a + b.a);
+				color result = new color(MathX.LerpUnclamped(a.rgb, b.rgb, b.a));
+				result = result.SetA(MathX.Clamp01(a.a + b.a));
 				return result;
 			});
 		public void AdditiveBlend(Bitmap2D other)
@@ -511,7 +511,7 @@ namespace CodeX
 			=> CustomBlend(other, (color a, color b) => a * b);
 
 		public void ApplyMask(Bitmap2D mask)
-			=> CustomBlend(mask, (color a, color b) => { color r = a.rgb; r.a *= b.r; return r; });
+			=> CustomBlend(mask, (color a, color b) => { color r = new color(a.rgb); r = r.SetA(r.a * b.r); return r; });
 		#endregion
 
 		#region Pixel-Level Manipulations

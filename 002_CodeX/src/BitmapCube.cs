@@ -26,7 +26,7 @@ namespace CodeX
 
 		public BitmapCube(byte[] data, int width, int height, TextureFormat format, bool mipmaps, string originalFormat = null)
 		{
-			InitSize(new int2(width, height), isStrip: false, format);
+			InitSize(new int2(width, height), flipY: false, format);
 			Init(data, format, mipmaps, originalFormat);
 		}
 

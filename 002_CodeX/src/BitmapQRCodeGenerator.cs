@@ -27,7 +27,7 @@ namespace CodeX
 			// still be kept.
 			if (bitmap == null || (bitmap.Size.x != count && bitmap.Size.y != count))
 			{
-				bitmap = new Bitmap2D(count, count, format, hasMipMaps: false);
+				bitmap = new Bitmap2D(count, count, format, mipmaps: false);
 			}
 			for (int i = 0; i < count; i++)
 			{

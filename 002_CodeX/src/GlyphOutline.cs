@@ -195,7 +195,7 @@ namespace CodeX
 			}
 			// The size comes from the root pack node bounds at this moment. Glyphs packed later
 			// would fall outside the bitmap.
-			Atlas = new Bitmap2D((int)_rootPackNode.Bounds.width, (int)_rootPackNode.Bounds.height, TextureFormat.RGBA32, mipmaps: false, linearColor: true);
+			Atlas = new Bitmap2D((int)_rootPackNode.Bounds.width, (int)_rootPackNode.Bounds.height, TextureFormat.RGBA32, mipmaps: false);
 			foreach (KeyValuePair<uint, GlyphAtlasData> glyph in _glyphs)
 			{
 				// UV and render parameters depend on the final atlas size, so they are computed

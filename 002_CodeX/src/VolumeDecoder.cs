@@ -33,7 +33,7 @@ public static class VolumeDecoder
 				string[] array = text.Split(new char[1] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 				if (array.Length == 2 && int.TryParse(array[1], out num) && num >= 2 && num <= 256)
 				{
-					bitmap3D = new Bitmap3D(num, num, num, TextureFormat.RGBA32);
+					bitmap3D = new Bitmap3D(num, num, num, TextureFormat.RGBA32, mipmaps: false);
 				}
 				else
 				{

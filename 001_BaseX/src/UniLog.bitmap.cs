@@ -1,0 +1,15 @@
+using System;
+
+namespace BaseX;
+
+/// <summary>
+/// The log: messages go to the console, errors and warnings to its error stream.
+/// </summary>
+public static partial class UniLog
+{
+	public static void Log(string message) => Console.WriteLine(message);
+
+	public static void Warning(string message) => Console.Error.WriteLine("WARNING: " + message);
+
+	public static void Error(string message) => Console.Error.WriteLine("ERROR: " + message);
+}

@@ -1,0 +1,11 @@
+namespace CodeX
+{
+	/// <summary>
+	/// How pixels are combined when a bitmap is rescaled.
+	/// </summary>
+	public enum Filtering
+	{
+		Box,
+		Bilinear
+	}
+}

@@ -1,0 +1,8 @@
+namespace CodeX
+{
+	public enum RawBitmapEncoding : byte
+	{
+		Uncompressed,
+		LZMA
+	}
+}

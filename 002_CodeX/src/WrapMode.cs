@@ -1,0 +1,11 @@
+namespace CodeX
+{
+	/// <summary>
+	/// How coordinates outside a bitmap are sampled.
+	/// </summary>
+	public enum WrapMode
+	{
+		Repeat,
+		Clamp
+	}
+}
