@@ -1,7 +1,8 @@
 namespace BaseX;
 
 /// <summary>
-/// A rectangle of integer position (x, y) and size (width, height).
+/// An axis-aligned rectangle of whole pixels: x and y are its lowest corner, width and height its
+/// extent.
 /// </summary>
 public partial struct IntRect
 {
@@ -17,4 +18,8 @@ public partial struct IntRect
 		this.width = width;
 		this.height = height;
 	}
+
+	public int2 position => new int2(x, y);
+
+	public int2 size => new int2(width, height);
 }

@@ -2,8 +2,11 @@ using System.IO;
 
 namespace BaseX;
 
-public static partial class Int3Extensions
+public static class Int3Extensions
 {
+	/// <summary>
+	/// Writes x, y then z with no header; Read3D_Int32 reads them back in that order.
+	/// </summary>
 	public static void Write(this BinaryWriter bw, in int3 v)
 	{
 		bw.Write(v.x);
@@ -13,6 +16,7 @@ public static partial class Int3Extensions
 
 	public static int3 Read3D_Int32(this BinaryReader br)
 	{
+		// Arguments evaluate left to right, so x is read first, matching Write.
 		return new int3(br.ReadInt32(), br.ReadInt32(), br.ReadInt32());
 	}
 }
