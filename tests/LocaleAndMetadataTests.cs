@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using BaseX;
 using Xunit;
 
 namespace CodeX.Tests;
@@ -91,5 +92,31 @@ public class LocaleAndMetadataTests
 		Assert.Equal((0.5f + meta.LargestTriangleArea) / 2, meta.MedianTriangleArea);
 		Assert.Equal(new BaseX.float3(5, 5, 5), meta.SubmeshMetadata[0].bounds.max);
 		Assert.Equal((1, 1, new BaseX.float3(0, 0, 0)), (meta.SubmeshMetadata[1].indicesPerElement, meta.SubmeshMetadata[1].elementCount, meta.SubmeshMetadata[1].bounds.max));
+	}
+
+	// Job 14 (image part): metadata computed for an image file and for a cubemap.
+	[Fact]
+	public void ImageMetadataComputed()
+	{
+		var bitmap = new Bitmap2D(16, 8, TextureFormat.RGBA32, false);
+		for (int y = 0; y < 8; y++)
+			for (int x = 0; x < 16; x++)
+				bitmap.SetPixel32(x, y, new color32((byte)(x * 16), 90, 40, (byte)(x < 8 ? 128 : 255)));
+		string png = Path.Combine(Dir, "image.png");
+		Assert.True(bitmap.Save(png));
+		var meta = AssetMetadataHelper.ComputeMetadata<BitmapMetadata>(png);
+		Assert.Equal((png, 16, 8, ColorChannelData.Color, AlphaChannelData.Alpha, true), (meta.AssetIdentifier, meta.Width, meta.Height, meta.ColorData, meta.AlphaData, meta.IsLatestVersion));
+		Assert.Equal(AssetVariantType.Texture, AssetMetadataHelper.MetadataToAssetType(meta.GetType()));
+
+		var cube = new BitmapCube(4, 4, TextureFormat.RGBAHalf, true);
+		cube[1, 2, BitmapCube.Face.NegZ] = new BaseX.color(0.5f, 0.5f, 0.5f, 0f);
+		string file = Path.Combine(Dir, "cube.bin");
+		cube.Save(file);
+		var cubeMeta = AssetMetadataHelper.ComputeMetadata<CubemapMetadata>(file);
+		Assert.Equal((4, true, ColorChannelData.Grayscale, AlphaChannelData.OneBitAlpha), (cubeMeta.Size, cubeMeta.MipMaps, cubeMeta.ColorData, cubeMeta.AlphaData));
+		var copy = new BitmapMetadata();
+		copy.CopyFrom((IAssetMetadata)meta);
+		Assert.Equal((meta.Width, meta.AlphaData, meta.AssetIdentifier), (copy.Width, copy.AlphaData, copy.AssetIdentifier));
+		Assert.Throws<Exception>(() => copy.CopyFrom((IAssetMetadata)cubeMeta));
 	}
 }

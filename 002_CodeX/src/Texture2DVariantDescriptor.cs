@@ -62,6 +62,14 @@ namespace CodeX
             return true;
         }
 
+        /// <summary>
+        /// Cloud variants only scale the source down: neither side may exceed the source's.
+        /// </summary>
+        private bool IsValidCloudSize(BitmapMetadata metadata)
+        {
+            return Width <= metadata.Width && Height <= metadata.Height;
+        }
+
         public Texture2DVariantDescriptor() { }
 
         public Texture2DVariantDescriptor(TextureCompression compression, int compressionQuality, int width, int height, bool mipMaps, Filtering filtering, int version = CURRENT_VERSION) : base(compression, compressionQuality, mipMaps, version)
