@@ -66,6 +66,9 @@ public class BitmapTests
 			Assert.True(bitmap.Save(file));
 			Assert.Equal(bitmap.Size, Bitmap2D.Load(file).Size);
 		}
+		string alpha = Temp(".png");
+		Assert.True(Pattern(6, 5, TextureFormat.Alpha8).Save(alpha));
+		Assert.Equal(bitmap.Size, Bitmap2D.Load(alpha).Size);
 		string converted = Temp(".png");
 		TextureEncoder.ConvertToPNG(png, converted, maxSize: 3);
 		Assert.Equal(new int2(3, 2), Bitmap2D.Load(converted).Size);

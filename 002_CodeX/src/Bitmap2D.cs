@@ -164,6 +164,11 @@ namespace CodeX
 			switch (Format)
 			{
 				case TextureFormat.Alpha8:
+					// Alpha8 is written as RGBQUAD rows below, so it needs a 32-bit bitmap.
+					imageType = FREE_IMAGE_TYPE.FIT_BITMAP;
+					bytesPerPixel = 4;
+					break;
+
 				case TextureFormat.RGB24:
 				case TextureFormat.ARGB32:
 				case TextureFormat.RGBA32:
