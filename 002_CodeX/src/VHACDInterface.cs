@@ -216,8 +216,7 @@ namespace CodeX
                 // -1 3 4 5 -1 gives two triangles.
                 List<int> indices = faceSet.CoordIndex.Values.Select(index => index.Value).ToList();
 
-                // Assumes a new MeshX exposes a triangle submesh at index 0.
-                TriangleSubmesh submesh = hullMesh.TryGetSubmesh<TriangleSubmesh>(0);
+                TriangleSubmesh submesh = hullMesh.AddSubmesh<TriangleSubmesh>();
                 for (int i = 0; i < indices.Count; i += 4)
                     submesh.AddTriangle(indices[i], indices[i + 1], indices[i + 2]);
 
