@@ -228,7 +228,7 @@ namespace CodeX
             BinaryWriter writer = new BinaryWriter(stream);
             int elementsPerBundle = Vector<float>.Count;
 
-            int maxPointIndex = 0;
+            int maxPointIndex = -1;
             for (int i = 0; i < convexHull.FaceVertexIndices.Length; i++)
             {
                 ref var index = ref convexHull.FaceVertexIndices[i];
@@ -241,7 +241,7 @@ namespace CodeX
             // written.
             maxPointIndex += 1; //end
 
-            int planeCount = 0;
+            int planeCount = -1;
             for (int bundleIdx = 0; bundleIdx < convexHull.BoundingPlanes.Length; bundleIdx++)
             {
                 ref var bundle = ref convexHull.BoundingPlanes[bundleIdx];
@@ -254,8 +254,7 @@ namespace CodeX
                         planeCount = MathX.Max((int)(bundleIdx * elementsPerBundle + innerIdx), planeCount);
                 }
             }
-            // Highest non-empty plane index plus one. This is 1 even when no plane is found, and
-            // the reader then pads instead of reading a missing plane.
+            // Highest non-empty plane index plus one, or 0 when no plane is found.
             planeCount += 1; //end
 
             //headder
