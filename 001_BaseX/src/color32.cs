@@ -6,7 +6,7 @@ namespace BaseX;
 /// <summary>
 /// A color with one byte a channel, as read from and written to hex codes and 8-bit images.
 /// </summary>
-public readonly struct color32 : IEquatable<color32>
+public readonly partial struct color32 : IEquatable<color32>
 {
 	public readonly byte r, g, b, a;
 

@@ -62,6 +62,28 @@ public abstract class StringRenderGlyphSegmentNode : StringNode
 	}
 
 	/// <summary>
+	/// Places a glyph after the last glyph of the layout: the pen moves by the kerning with the
+	/// previous glyph, then by the advance, both scaled by size. The rectangle is y-down from the
+	/// baseline, shifted by origin (the sub- or superscript baseline).
+	/// </summary>
+	internal void AppendGlyph(float size, int stringIndex, in float2 origin, GlyphMetrics metrics, FontX font, uint? lastGlyphId)
+	{
+		float penX = (base.Root.GlyphLayoutLength > 0) ? base.Root.GetRenderGlyph(base.Root.GlyphLayoutLength - 1).pen.x : 0f;
+		if (lastGlyphId.HasValue)
+		{
+			penX += font.GetKerning(lastGlyphId.Value, metrics.glyphId).x * size;
+		}
+		RenderGlyph glyph = default(RenderGlyph);
+		glyph.stringIndex = stringIndex;
+		glyph.glyphId = metrics.glyphId;
+		glyph.font = font;
+		glyph.rect = new Rect(penX + origin.x + metrics.horizontalBearingX * size, origin.y - metrics.horizontalBearingY * size, metrics.width * size, metrics.height * size);
+		glyph.pen = new float2(penX + metrics.horizontalAdvance * size, 0f);
+		PenPosition = glyph.pen;
+		AppendRenderGlyph(ref glyph);
+	}
+
+	/// <summary>
 	/// Both ends are inclusive; glyphs with a negative string index, like inline glyphs, add
 	/// nothing.
 	/// </summary>

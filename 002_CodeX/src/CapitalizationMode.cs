@@ -1,0 +1,8 @@
+namespace CodeX;
+
+public enum CapitalizationMode
+{
+	Lowercase,
+	Uppercase,
+	SmallCaps
+}

@@ -1,0 +1,8 @@
+namespace CodeX;
+
+public enum GlyphSegmentType
+{
+	Line,
+	Conic,
+	Cubic
+}

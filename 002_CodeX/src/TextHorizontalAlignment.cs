@@ -1,0 +1,9 @@
+namespace CodeX;
+
+public enum TextHorizontalAlignment
+{
+	Left,
+	Center,
+	Right,
+	Justify
+}

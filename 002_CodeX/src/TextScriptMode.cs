@@ -1,0 +1,7 @@
+namespace CodeX;
+
+public enum TextScriptMode
+{
+	Subscript,
+	Superscript
+}

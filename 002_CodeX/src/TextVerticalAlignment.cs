@@ -1,0 +1,8 @@
+namespace CodeX;
+
+public enum TextVerticalAlignment
+{
+	Top,
+	Middle,
+	Bottom
+}
