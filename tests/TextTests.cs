@@ -194,4 +194,86 @@ public class TextTests
 		Assert.Equal(-(tree.GetLine(0).Position.y + h.position.y) + h.height * (hData.rangeExtendRatio.y - 1f) * 0.5f, topRight.y, 3);
 		Assert.Equal(hData.uv.position + hData.uv.size, mesh.RawUV0s[first.Vertex2Index]);
 	}
+
+	// Parse rules: out-of-order closing re-opens the inner tag, stray closing tags and tags that
+	// can't take the parameter stay text, closeall stops at closeallblock, noparse by length.
+	[Theory]
+	[InlineData("<b><i>x</b>y", "xy", false, true)]
+	[InlineData("<b>x</i>y", "x</i>y", true, false)]
+	[InlineData("<b=1>x<i>y", "<b=1>xy", false, true)]
+	[InlineData("<b><closeallblock><i>x</closeall>y", "xy", true, false)]
+	[InlineData("<b><i>x</closeall>y", "xy", false, false)]
+	[InlineData("<noparse=3><b>y", "<b>y", false, false)]
+	public void TagRules(string text, string raw, bool yBold, bool yItalics)
+	{
+		StringRenderTree tree = Layout(text);
+		Assert.Equal(raw, tree.GetRawString());
+		StringFormatting f = SegmentOf(tree, GlyphAt(tree, text.LastIndexOf('y'))).GetFontFormatting();
+		Assert.Equal(yBold, f.bold);
+		Assert.Equal(yItalics, f.italics);
+	}
+
+	[Fact]
+	public void SanitizedTextShowsItsTags()
+	{
+		Assert.Equal("<b>x</b>", Layout(StringParsingHelper.SanitizeFormatTags("<b>x</b>")).GetRawString());
+	}
+
+	[Fact]
+	public void LinesBreakAtTheWidthOutsideNoBreakSpans()
+	{
+		string[] Lines(string text, string fit)
+		{
+			float width = Layout(fit).LastLayoutWidth;
+			StringRenderTree tree = Layout(text, t => { t.Bounded = true; t.BoundsSize = new float2(width, 100f); });
+			for (int l = 0; l < tree.LineCount; l++)
+				Assert.True(LineRight(tree, l) <= width + 0.001f || tree.LineCount == 1);
+			return Enumerable.Range(0, tree.LineCount).Select(l => LineText(tree, l)).ToArray();
+		}
+		Assert.Equal(new[] { "aaa bbb ", "ccc" }, Lines("aaa bbb ccc", "aaa bbb"));
+		Assert.Equal(new[] { "aaa ", "bbb ccc" }, Lines("aaa <nobr>bbb ccc</nobr>", "aaa bbb"));
+		// A word longer than the width is cut, unless it is in a no-break span.
+		Assert.Equal(new[] { "aaa", "aaa" }, Lines("aaaaaa", "aaa"));
+		Assert.Equal(new[] { "aaaaaa" }, Lines("<nobr>aaaaaa</nobr>", "aaa"));
+		// The new line starts at x = 0 again.
+		StringRenderTree wrapped = Layout("aaa bbb ccc", t => { t.Bounded = true; t.BoundsSize = new float2(Layout("aaa bbb").LastLayoutWidth, 100f); });
+		Assert.Equal(LineLeft(Layout("ccc"), 0), LineLeft(wrapped, 1), 4);
+	}
+
+	[Fact]
+	public void LinesAlignAroundTheOriginOrInTheBounds()
+	{
+		// Unbounded: lines centred on x = 0, the text's middle at y = 0.
+		StringRenderTree tree = Layout("a\nbbbb\ncc", t => { t.HorizontalAlignment = TextHorizontalAlignment.Center; t.VerticalAlignment = TextVerticalAlignment.Middle; });
+		for (int l = 0; l < 3; l++)
+			Assert.Equal(-tree.GetLine(l).Position.x, LineRight(tree, l), 3);
+		StringLine first = tree.GetLine(0), last = tree.GetLine(2);
+		Assert.Equal(-(first.Position.y + first.Ascender), last.Position.y + last.Descender, 3);
+		Assert.Equal(tree.LastLayoutHeight, tree.ComputeTotalLineHeight(AlignmentMode.Geometric), 3);
+
+		// Bounded right and bottom in a box above and left of the origin.
+		tree = Layout("a\nbbbb", t =>
+		{
+			t.Bounded = true;
+			t.BoundsSize = new float2(200f, 100f);
+			t.BoundsAlignment = Alignment.BottomRight;
+			t.HorizontalAlignment = TextHorizontalAlignment.Right;
+			t.VerticalAlignment = TextVerticalAlignment.Bottom;
+		});
+		Assert.Equal(0f, LineRight(tree, 0), 3);
+		Assert.Equal(0f, LineRight(tree, 1), 3);
+		Assert.Equal(0f, tree.GetLine(1).Position.y + tree.GetLine(1).Descender, 3);
+
+		// Justify spreads inner spaces to the width except on the paragraph's last line and on lines
+		// that would stretch more than JustificationThreshold.
+		float width = Layout("aaa bbb ccc").LastLayoutWidth * 1.1f;
+		tree = Layout("aaa bbb ccc ddd", t => { t.Bounded = true; t.BoundsSize = new float2(width, 100f); t.HorizontalAlignment = TextHorizontalAlignment.Justify; });
+		Assert.Equal("aaa bbb ccc ", LineText(tree, 0));
+		Assert.Equal(width, LineRight(tree, 0), 3);
+		Assert.Equal(0f, tree.GetLine(1).Position.x);
+		Assert.True(LineRight(tree, 1) < width * 0.5f);
+		tree = Layout("a b cccccccccc", t => { t.Bounded = true; t.BoundsSize = new float2(Layout("cccccccccc").LastLayoutWidth, 100f); t.HorizontalAlignment = TextHorizontalAlignment.Justify; });
+		Assert.Equal("a b ", LineText(tree, 0));
+		Assert.Equal(LineRight(Layout("a b"), 0), LineRight(tree, 0), 3);
+	}
 }
