@@ -276,4 +276,41 @@ public class TextTests
 		Assert.Equal("a b ", LineText(tree, 0));
 		Assert.Equal(LineRight(Layout("a b"), 0), LineRight(tree, 0), 3);
 	}
+
+	// Packing turns a glyph that only fits sideways, refuses what the maximum size can't hold
+	// (rolled back, or the failing index with partial packing), and a copy between atlases
+	// turns the bitmap back.
+	[Fact]
+	public void AtlasPackingRotatesRefusesAndCopies()
+	{
+		var sprites = new DynamicBitmapFileFont();
+		var bitmap = new Bitmap2D(4, 8, TextureFormat.RGBA32, false);
+		for (int y = 0; y < 8; y++)
+			for (int x = 0; x < 4; x++)
+				bitmap.SetPixel32(x, y, new color32((byte)(x * 60), (byte)(y * 30), 0, 255));
+		var metrics = new GlyphMetrics(2, 0.5f, 1f, 0.5f, 0f, 1f, 1f, 0f, 0f);
+		sprites.AddSpriteGlyph(2, 'b', new DynamicBitmapFileFont.SpriteGlyph("b.png", metrics, bitmap));
+		var font = new FontX(sprites);
+
+		var small = new GlyphAtlas(font, GlyphRenderMethod.Raster, 0, 0, 8, 8);
+		Assert.Equal(2, small.Pack(new List<GlyphPackData> { new GlyphPackData(1, new float2(8f, 4f)), new GlyphPackData(2, new float2(4f, 8f)) }));
+		GlyphAtlasData rotated = small.GetGlyphData(2);
+		Assert.True(rotated.rotated);
+		Assert.Equal(new float2(8f, 4f), rotated.region.size);
+		var tooMany = new List<GlyphPackData> { new GlyphPackData(3, new float2(1f, 1f)) };
+		Assert.Equal(0, small.Pack(tooMany));
+		Assert.False(small.HasGlyphData(3));
+		Assert.Equal(0, small.Pack(tooMany, 0, allowPartialPack: true));
+
+		small.AllocateBitmap();
+		font.RenderGlyphRaster(2, small.Atlas, rotated.region, true);
+		var upright = new GlyphAtlas(font, GlyphRenderMethod.Raster, 0, 0, 16);
+		upright.Pack(new List<GlyphPackData> { new GlyphPackData(2, new float2(4f, 8f)) });
+		upright.AllocateBitmap();
+		upright.CopyGlyphBitmapFrom(2, small);
+		int2 at = (int2)upright.GetGlyphData(2).region.position;
+		for (int y = 0; y < 8; y++)
+			for (int x = 0; x < 4; x++)
+				Assert.Equal(bitmap.GetPixel32(x, y), upright.Atlas.GetPixel32(at.x + x, at.y + y));
+	}
 }
