@@ -89,6 +89,32 @@ public class AssetVariantTests
 		Assert.False(new ShaderVariantDescriptor(2, ShaderTargetPlatform.LinuxOpenGL).IsValidCloudVariant(meta));
 	}
 
+	// Job 13 (mesh part): a convex-hull and a mesh-collider variant of a mesh file, each read back.
+	[Fact]
+	public void MeshVariantsOfMeshFile()
+	{
+		string obj = Path.Combine(Dir, "cube.obj");
+		File.WriteAllText(obj, "v 0 0 0\nv 1 0 0\nv 1 1 0\nv 0 1 0\nv 0 0 1\nv 1 0 1\nv 1 1 1\nv 0 1 1\nf 1 4 3 2\nf 5 6 7 8\nf 1 2 6 5\nf 4 8 7 3\nf 1 5 8 4\nf 2 3 7 6\n");
+		var mesh = new MeshX(obj);
+		using var pool = new BepuUtilities.Memory.BufferPool();
+
+		var hullDescriptor = AssetVariantHelper.FromIdentifier<MeshVariantDescriptor>("datatype=ConvexHullCollider&compression=LZ4");
+		using (var stream = File.OpenRead(Assert.Single(AssetVariantHelper.GenerateVariants(obj, hullDescriptor)).file))
+		{
+			BepuMeshHelper.DeserializeConvexHull(MeshCompression.LZ4, stream, pool, null, out var hull);
+			Assert.Equal((6, new float3(0.5f, 0.5f, 0.5f)), (hull.convexHull.FaceToVertexIndicesStart.Length, hull.center));
+		}
+
+		var colliderDescriptor = AssetVariantHelper.FromIdentifier<MeshVariantDescriptor>("datatype=MeshCollider&compression=LZMA");
+		var result = Assert.Single(AssetVariantHelper.GenerateVariants(obj, colliderDescriptor));
+		Assert.Equal(colliderDescriptor.VariantIdentifier, result.identifier);
+		using (var stream = File.OpenRead(result.file))
+		{
+			BepuMeshHelper.DeserializeMeshCollider(mesh, false, MeshCompression.LZMA, stream, pool, null, null, out var collider);
+			Assert.Equal(12, collider.Tree.LeafCount);
+		}
+	}
+
 	[Fact]
 	public void IdentifiersRoundTrip()
 	{
@@ -98,6 +124,7 @@ public class AssetVariantTests
 			new Texture2DVariantDescriptor(TextureCompression.RawRGBA, 100, 16, 16, false, Filtering.Bilinear, 0),
 			new CubemapVariantDescriptor(TextureCompression.BC6H_LZMA, 60, 128, true),
 			new ShaderVariantDescriptor(26, ShaderTargetPlatform.AndroidOpenGL),
+			new MeshVariantDescriptor(MeshDataType.DualSidedMeshCollider, MeshCompression.LZMA),
 		};
 		foreach (var descriptor in descriptors)
 		{
