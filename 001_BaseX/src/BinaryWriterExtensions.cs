@@ -1,4 +1,5 @@
 using System.IO;
+using System;
 
 namespace BaseX;
 
@@ -19,5 +20,24 @@ public static partial class BinaryWriterExtensions
 			value >>= 7;
 		}
 		writer.Write((byte)value);
+	}
+
+	/// <summary>
+	/// Writes the value's name, so renumbering the enum doesn't change what was stored.
+	/// </summary>
+	public static void WriteEnumString<E>(this BinaryWriter writer, E value) where E : struct, Enum
+	{
+		writer.Write(value.ToString());
+	}
+
+	/// <summary>
+	/// Writes whether the string is there, then the string itself if it is; ReadNullableString
+	/// reads it back, null included.
+	/// </summary>
+	public static void WriteNullable(this BinaryWriter writer, string value)
+	{
+		writer.Write(value != null);
+		if (value != null)
+			writer.Write(value);
 	}
 }

@@ -11,4 +11,6 @@ public readonly partial struct color
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public color MultiplyRGB(float m) => new color(r * m, g * m, b * m, a);
+
+	public color LerpUnclamped(in color other, float lerp) => MathX.LerpUnclamped(in this, in other, lerp);
 }

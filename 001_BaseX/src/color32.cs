@@ -1,5 +1,5 @@
-using System;
 using System.Globalization;
+using System;
 
 namespace BaseX;
 
@@ -58,4 +58,12 @@ public readonly partial struct color32 : IEquatable<color32>
 	public override bool Equals(object obj) => obj is color32 c && Equals(c);
 	public override int GetHashCode() => HashCode.Combine(r, g, b, a);
 	public override string ToString() => $"[{r}; {g}; {b}; {a}]";
+
+	/// <summary>
+	/// Parses one channel given as two hex digits, e.g. "80" gives 128.
+	/// </summary>
+	public static bool TryParseHex(ReadOnlySpan<char> hex, out byte value)
+	{
+		return byte.TryParse(hex, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value);
+	}
 }

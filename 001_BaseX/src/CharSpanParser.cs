@@ -1,5 +1,5 @@
-using System;
 using System.Globalization;
+using System;
 
 namespace BaseX;
 

@@ -12,4 +12,8 @@ public static partial class UniLog
 	public static void Warning(string message) => Console.Error.WriteLine("WARNING: " + message);
 
 	public static void Error(string message) => Console.Error.WriteLine("ERROR: " + message);
+
+	public static void Warning(string message, bool stackTrace) => Warning(stackTrace ? message + "\n" + Environment.StackTrace : message);
+
+	public static void Error(string message, bool stackTrace) => Error(stackTrace ? message + "\n" + Environment.StackTrace : message);
 }

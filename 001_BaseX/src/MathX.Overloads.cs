@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System;
 
 namespace BaseX;
 
@@ -30,4 +31,27 @@ public static partial class MathX
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long Lerp(long from, long to, float lerp) => (long)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static uint Lerp(uint from, uint to, float lerp) => (uint)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong Lerp(ulong from, ulong to, float lerp) => (ulong)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+
+	/// <summary>
+	/// True for 1, 2, 4, 8, ...; false for zero and negative values.
+	/// </summary>
+	public static bool IsPowerOfTwo(int value) => value > 0 && (value & (value - 1)) == 0;
+
+	/// <summary>
+	/// False for NaN and the infinities.
+	/// </summary>
+	public static bool IsValid(float value) => float.IsFinite(value);
+
+	/// <summary>
+	/// Rounds up to whole bytes, e.g. 12 bits take 2 bytes.
+	/// </summary>
+	public static double BitsToBytes(this double bits) => Math.Ceiling(bits / 8.0);
+
+	public static float Distance(in float3 a, in float3 b) => (a - b).Magnitude;
+
+	// Rounded to the nearest whole value like the int overload; char blends its character codes.
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static short Lerp(short from, short to, float lerp) => (short)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static sbyte Lerp(sbyte from, sbyte to, float lerp) => (sbyte)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static char Lerp(char from, char to, float lerp) => (char)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static decimal Lerp(decimal from, decimal to, float lerp) => from + (to - from) * (decimal)Clamp01(lerp);
 }

@@ -1,9 +1,0 @@
-namespace BaseX;
-
-public static partial class MathX
-{
-	/// <summary>
-	/// False for NaN and the infinities.
-	/// </summary>
-	public static bool IsValid(float value) => float.IsFinite(value);
-}
