@@ -39,6 +39,8 @@ public class BaseXMathTests
 		Assert.Equal(1f, MathX.Repeat(5f, 2f));
 		Assert.Equal(0.5f, MathX.PingPong(1.5f, 1f));
 		Assert.Equal(2f, MathX.Clamp(5f, 0f, 2f));
+		Assert.Equal(3, MathX.Repeat(-1, 4));
+		Assert.Equal(1, MathX.PingPong(-3, 2));
 	}
 
 	[Fact]

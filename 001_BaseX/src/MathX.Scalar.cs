@@ -97,10 +97,10 @@ public static partial class MathX
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double InverseLerp(double from, double to, double value) => from == to ? 0.0 : Clamp01((value - from) / (to - from));
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static bool IsBetween(this double value, double from, double to) => from <= to ? value >= from && value <= to : value >= to && value <= from;
 
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int Repeat(int v, int length) => v % length;
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int PingPong(int v, int length) { var r = v % (length * 2); return r < length ? r : length * 2 - r; }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long Repeat(long v, long length) => v % length;
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long PingPong(long v, long length) { var r = v % (length * 2); return r < length ? r : length * 2 - r; }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int Repeat(int v, int length) { var r = v % length; return r < 0 ? r + length : r; }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int PingPong(int v, int length) { var r = Repeat(v, length * 2); return r < length ? r : length * 2 - r; }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long Repeat(long v, long length) { var r = v % length; return r < 0 ? r + length : r; }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long PingPong(long v, long length) { var r = Repeat(v, length * 2); return r < length ? r : length * 2 - r; }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static uint Repeat(uint v, uint length) => v % length;
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static uint PingPong(uint v, uint length) { var r = v % (length * 2); return r < length ? r : length * 2 - r; }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong Repeat(ulong v, ulong length) => v % length;
