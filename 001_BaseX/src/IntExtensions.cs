@@ -5,5 +5,5 @@ namespace BaseX;
 /// </summary>
 public static partial class IntExtensions
 {
-	public static int Max(this int a, int b) => a > b ? a : b;
+	public static int Max(this int a, int b) => MathX.Max(a, b);
 }

@@ -27,10 +27,11 @@ public static partial class MathX
 	/// <summary>
 	/// Integer lerps round the interpolated value to the nearest step.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int Lerp(int from, int to, float lerp) => (int)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long Lerp(long from, long to, float lerp) => (long)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static uint Lerp(uint from, uint to, float lerp) => (uint)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong Lerp(ulong from, ulong to, float lerp) => (ulong)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+	private static double LerpRounded(double from, double to, float lerp) => System.Math.Round(from + (to - from) * Clamp01(lerp));
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int Lerp(int from, int to, float lerp) => (int)LerpRounded(from, to, lerp);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long Lerp(long from, long to, float lerp) => (long)LerpRounded(from, to, lerp);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static uint Lerp(uint from, uint to, float lerp) => (uint)LerpRounded(from, to, lerp);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong Lerp(ulong from, ulong to, float lerp) => (ulong)LerpRounded(from, to, lerp);
 
 	/// <summary>
 	/// True for 1, 2, 4, 8, ...; false for zero and negative values.
@@ -50,8 +51,8 @@ public static partial class MathX
 	public static float Distance(in float3 a, in float3 b) => (a - b).Magnitude;
 
 	// Rounded to the nearest whole value like the int overload; char blends its character codes.
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static short Lerp(short from, short to, float lerp) => (short)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static sbyte Lerp(sbyte from, sbyte to, float lerp) => (sbyte)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static char Lerp(char from, char to, float lerp) => (char)System.Math.Round(from + ((double)to - from) * Clamp01(lerp));
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static short Lerp(short from, short to, float lerp) => (short)LerpRounded(from, to, lerp);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static sbyte Lerp(sbyte from, sbyte to, float lerp) => (sbyte)LerpRounded(from, to, lerp);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static char Lerp(char from, char to, float lerp) => (char)LerpRounded(from, to, lerp);
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static decimal Lerp(decimal from, decimal to, float lerp) => from + (to - from) * (decimal)Clamp01(lerp);
 }

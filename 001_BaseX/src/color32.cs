@@ -37,7 +37,7 @@ public readonly partial struct color32 : IEquatable<color32>
 		channels[3] = defaultAlpha;
 		for (int i = 0; i * step < hex.Length; i++)
 		{
-			if (!byte.TryParse(hex.Slice(i * step, step), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out var value))
+			if (!TryParseHex(hex.Slice(i * step, step), out var value))
 				return false;
 			channels[i] = shortForm ? (byte)(value * 17) : value;
 		}
