@@ -30,7 +30,7 @@ using (var writer = new StreamWriter(layoutFile))
 	for (int i = 0; i < tree.GlyphLayoutLength; i++)
 	{
 		RenderGlyph glyph = tree.GetRenderGlyph(i);
-		writer.WriteLine($"'{tree.String[glyph.stringIndex]}' at {glyph.rect.position} size {glyph.rect.size}");
+		writer.WriteLine($"'{tree.String[glyph.stringIndex]}' at {glyph.rect.position + tree.GetLine(glyph.line).Position} size {glyph.rect.size}");
 	}
 Console.WriteLine($"{layoutFile}: {tree.GlyphLayoutLength} glyphs on {tree.LineCount} lines");
 

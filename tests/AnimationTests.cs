@@ -51,6 +51,12 @@ public class AnimationTests
 		Assert.Equal(15.5f, curve.Sample(0.5f));
 		Assert.Equal(25f, curve.Sample(1.5f));
 		Assert.Equal(30f, curve.Sample(2.5f));
+		// Tangents read as zero until they are set.
+		var noTangents = new Animation().AddTrack<CurveFloatAnimationTrack>();
+		noTangents.SharedInterpolation = KeyframeInterpolation.Tangent;
+		noTangents.InsertKeyFrame(0f, 0f);
+		noTangents.InsertKeyFrame(10f, 1f);
+		Assert.Equal(5f, noTangents.Sample(0.5f));
 
 		// A vector track samples through the shared curve code.
 		var curve3 = animation.AddTrack<CurveFloat3AnimationTrack>();

@@ -99,6 +99,30 @@ public class MeshTests
 		profile.GetSegment(2).Scale = new float3(2f);
 		profile.Update();
 		Near(new float3(2f, 2f, 2f), profile.AllVertices[7].Position);
+
+		// A capped square tube, the last segment halved: the caps face outward, so the signed
+		// volume is that of the closed solid, and the shape's Position moves it.
+		var tube = new ProfileSegmentedBuilder(NewSubmesh(), 4, SegmentedBuilder.Topology.Closed, ends: SegmentedBuilder.Ends.Capped) { Position = new float3(10f, 0f, 0f) };
+		float3[] square = { new float3(0f, 0f, 0f), new float3(0f, 1f, 0f), new float3(1f, 1f, 0f), new float3(1f, 0f, 0f) };
+		for (int i = 0; i < 4; i++)
+		{
+			tube.SetPoint(i, square[i]);
+		}
+		for (int i = 0; i < 3; i++)
+		{
+			tube.AddSegment().Position = new float3(0f, 0f, i);
+		}
+		tube.GetSegment(2).Scale = new float3(0.5f);
+		tube.Update();
+		float volume = 0f;
+		int[] indices = Indices(tube.Submesh);
+		for (int t = 0; t < indices.Length; t += 3)
+		{
+			float3 a = tube.Mesh.GetVertex(indices[t]).Position, b = tube.Mesh.GetVertex(indices[t + 1]).Position, c = tube.Mesh.GetVertex(indices[t + 2]).Position;
+			volume += MathX.Dot(a, MathX.Cross(b, c)) / 6f;
+		}
+		Assert.Equal(1.58333f, volume, 4);
+		Assert.All(Enumerable.Range(0, tube.AllVertices.Count), i => Assert.InRange(tube.AllVertices[i].Position.x, 10f, 11f));
 	}
 
 	// Job 19: an exported OBJ reads back with the same data.

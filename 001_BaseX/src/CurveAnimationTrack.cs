@@ -37,9 +37,15 @@ public abstract class CurveAnimationTrack<T> : AnimationTrack
 	protected readonly List<InternKeyframe> keyframes = new List<InternKeyframe>();
 
 	/// <summary>
-	/// One pair per keyframe, or null while no keyframe has tangents.
+	/// One pair per keyframe: zero pairs are made on first use while no keyframe has tangents.
 	/// </summary>
-	protected List<InternTangents> tangents;
+	protected List<InternTangents> tangents
+	{
+		get => tangentList ??= new List<InternTangents>(new InternTangents[FrameCount]);
+		set => tangentList = value;
+	}
+
+	private List<InternTangents> tangentList;
 
 	/// <summary>
 	/// One interpolation per keyframe, or null while all keyframes use sharedInterpolation.
@@ -96,7 +102,7 @@ public abstract class CurveAnimationTrack<T> : AnimationTrack
 		Animation.CheckModification();
 		int index = GetKeyframeIndex(time) + 1;
 		keyframes.Insert(index, new InternKeyframe(value, time));
-		tangents?.Insert(index, default);
+		tangentList?.Insert(index, default);
 		interpolations?.Insert(index, sharedInterpolation);
 		return index;
 	}
@@ -104,8 +110,6 @@ public abstract class CurveAnimationTrack<T> : AnimationTrack
 	public void SetTangents(int index, T left, T right)
 	{
 		Animation.CheckModification();
-		if (tangents == null)
-			tangents = new List<InternTangents>(new InternTangents[FrameCount]);
 		tangents[index] = new InternTangents(left, right);
 	}
 
@@ -170,9 +174,9 @@ public abstract class CurveAnimationTrack<T> : AnimationTrack
 		if (interpolations != null)
 			foreach (var interpolation in interpolations)
 				bw.Write((byte)interpolation);
-		bw.Write(tangents != null);
+		bw.Write(tangentList != null);
 		EncodeKeyframes(bw);
-		if (tangents != null)
+		if (tangentList != null)
 			EncodeTangents(bw);
 	}
 

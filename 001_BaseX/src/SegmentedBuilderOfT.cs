@@ -140,13 +140,18 @@ public abstract class SegmentedBuilder<T> : MeshXShape where T : SegmentedBuilde
 					{
 						cap.Add(GetCapVertex(c == 1, p));
 					}
-					Submesh.AddTriangleFan(cap, c == 0, AllTriangles);
+					Submesh.AddTriangleFan(cap, c == 1, AllTriangles);
 				}
 			}
 			MarkAllDirty();
 			_geometryBuilt = true;
 		}
-		bool changed = false;
+		// The shape's placement moves every vertex, so one dirty segment rebuilds them all.
+		bool changed = _segments.Exists(segment => segment.Dirty);
+		if (changed)
+		{
+			MarkAllDirty();
+		}
 		for (int s = 0; s < _segments.Count; s++)
 		{
 			T segment = _segments[s];
@@ -173,10 +178,10 @@ public abstract class SegmentedBuilder<T> : MeshXShape where T : SegmentedBuilde
 				UpdateCap(true, segment);
 			}
 			segment.Dirty = false;
-			changed = true;
 		}
 		if (changed)
 		{
+			TransformVertices(false);
 			Mesh.RecalculateNormals(AllTriangles, false, false);
 		}
 	}
