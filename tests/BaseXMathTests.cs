@@ -25,8 +25,7 @@ public class BaseXMathTests
 		Assert.Equal(1f, new float3(3f, 0f, 4f).Normalized.Magnitude, 5);
 
 		var m = new float2x2(1f, 2f, 3f, 4f);
-		Assert.Equal(new float2x2(7f, 10f, 15f, 22f), m * m);
-		Assert.Equal(new float2(5f, 11f), m * new float2(1f, 2f));
+		Assert.Equal(new float2x2(3f, 4f, 5f, 6f), MathX.Lerp(m, new float2x2(5f, 6f, 7f, 8f), 0.5f));
 
 		var q = floatQ.AxisAngle(float3.Up, 90f);
 		var rotated = q * float3.Forward;
@@ -46,7 +45,7 @@ public class BaseXMathTests
 	[Fact]
 	public void QuaternionQuantizationRoundTripsWithinTheStepSize()
 	{
-		var q = floatQ.Euler(30f, 45f, 60f);
+		var q = floatQ.AxisAngle(new float3(1f, 2f, 3f), 50f);
 		var packed = MathX.QuantizeQuaternion(q, 16);
 		var back = MathX.DequantizeQuaternion(packed, 16);
 		Assert.True(MathF.Abs(MathX.Dot(q, back)) > 0.9999f, back.ToString());
@@ -78,24 +77,22 @@ public class BaseXMathTests
 		var linear = srgb.LinearColor;
 		Assert.Equal(0.21404f, linear.r, 4);
 		Assert.Equal(0.5f, linear.a);
-		var back = new colorX(linear, ColorProfile.Linear).ConvertProfile(ColorProfile.sRGB);
-		Assert.Equal(0.5f, back.r, 5);
 		var mixed = MathX.Lerp(srgb, new colorX(color.Black, ColorProfile.Linear), 0.5f);
 		Assert.Equal(ColorProfile.Linear, mixed.profile);
-		Assert.Equal(linear.r / 2f, mixed.r, 5);
+		Assert.Equal(linear.r / 2f, mixed.LinearColor.r, 5);
 	}
 
 	// Job 3: parse and format of values.
 	[Fact]
 	public void ParseAndFormatValues()
 	{
-		var v = new float3(1.5f, -2f, 3.25f);
-		Assert.Equal("[1.5; -2; 3.25]", v.ToString());
-		Assert.Equal(v, float3.Parse(v.ToString(), System.Globalization.CultureInfo.InvariantCulture));
-		Assert.True(float3.TryParse("[1.5; -2; 3.25]", out var parsed));
+		var v = new uint2(15u, 7u);
+		Assert.Equal("[15; 7]", v.ToString());
+		Assert.Equal(v, uint2.Parse(v.ToString(), System.Globalization.CultureInfo.InvariantCulture));
+		Assert.True(uint2.TryParse("[15; 7]", out var parsed));
 		Assert.Equal(v, parsed);
-		Assert.False(float3.TryParse("[1.5; -2]", out _));
-		Assert.False(int2.TryParse("[1; x]", out _));
+		Assert.False(uint2.TryParse("[15]", out _));
+		Assert.False(uint2.TryParse("[1; x]", out _));
 
 		Assert.True(color.TryParse("[0.25; 0.5; 0.75; 1]", out var c));
 		Assert.Equal(new color(0.25f, 0.5f, 0.75f, 1f), c);

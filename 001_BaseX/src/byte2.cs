@@ -1,7 +1,4 @@
 using System;
-using System.Globalization;
-using System.Runtime.CompilerServices;
-using System.Text.Json.Serialization;
 
 namespace BaseX;
 
@@ -12,23 +9,10 @@ namespace BaseX;
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct byte2 : IEquatable<byte2>
 {
-	public const int DIMENSIONS = 2;
-	public const string BASE_TYPENAME = "System.Byte";
-
 	[Newtonsoft.Json.JsonProperty]
 	public readonly byte x;
 	[Newtonsoft.Json.JsonProperty]
 	public readonly byte y;
-
-	[JsonConstructor, Newtonsoft.Json.JsonConstructor]
-	public byte2(byte x = default, byte y = default)
-	{
-		this.x = x;
-		this.y = y;
-	}
-
-	public byte2(byte value) : this(value, value) { }
-	public byte2(in byte2 v) : this(v.x, v.y) { }
 
 	public bool Equals(byte2 other) => x == other.x && y == other.y;
 	public override bool Equals(object obj) => obj is byte2 v && Equals(v);

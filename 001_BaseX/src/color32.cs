@@ -54,6 +54,8 @@ public readonly partial struct color32 : IEquatable<color32>
 
 	private static byte ToByte(float value) => (byte)MathX.Clamp(MathF.Round(value * 255f), 0f, 255f);
 
+	public static bool operator ==(in color32 a, in color32 b) => a.Equals(b);
+	public static bool operator !=(in color32 a, in color32 b) => !a.Equals(b);
 	public bool Equals(color32 other) => r == other.r && g == other.g && b == other.b && a == other.a;
 	public override bool Equals(object obj) => obj is color32 c && Equals(c);
 	public override int GetHashCode() => HashCode.Combine(r, g, b, a);

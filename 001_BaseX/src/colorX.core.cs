@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace BaseX;
 
@@ -26,27 +25,10 @@ public readonly partial struct colorX
 
 	public colorX(in float4 rgba, ColorProfile profile) : this(new color(rgba), profile) { }
 
-	public float r => baseColor.r;
-	public float g => baseColor.g;
-	public float b => baseColor.b;
-	public float a => baseColor.a;
-
-	public static colorX Black => new colorX(color.Black, ColorProfile.Linear);
-
 	/// <summary>
 	/// The channels converted to the linear profile.
 	/// </summary>
 	public color LinearColor => ToLinear(baseColor, profile);
-
-	/// <summary>
-	/// The same color, stored in another profile.
-	/// </summary>
-	public colorX ConvertProfile(ColorProfile target)
-	{
-		if (target == profile)
-			return this;
-		return new colorX(FromLinear(LinearColor, target), target);
-	}
 
 	public static color ToLinear(in color c, ColorProfile profile)
 	{
@@ -58,16 +40,6 @@ public readonly partial struct colorX
 		}
 	}
 
-	public static color FromLinear(in color c, ColorProfile profile)
-	{
-		switch (profile)
-		{
-			case ColorProfile.sRGB: return new color(LinearToSRGB(c.r), LinearToSRGB(c.g), LinearToSRGB(c.b), c.a);
-			case ColorProfile.sRGBAlpha: return new color(LinearToSRGB(c.r), LinearToSRGB(c.g), LinearToSRGB(c.b), LinearToSRGB(c.a));
-			default: return c;
-		}
-	}
-
 	/// <summary>
 	/// The sRGB transfer curve, applied to the magnitude so negative (HDR) values stay symmetric.
 	/// </summary>
@@ -75,13 +47,6 @@ public readonly partial struct colorX
 	{
 		float v = MathF.Abs(value);
 		v = v <= 0.04045f ? v / 12.92f : MathF.Pow((v + 0.055f) / 1.055f, 2.4f);
-		return MathF.CopySign(v, value);
-	}
-
-	public static float LinearToSRGB(float value)
-	{
-		float v = MathF.Abs(value);
-		v = v <= 0.0031308f ? v * 12.92f : 1.055f * MathF.Pow(v, 1f / 2.4f) - 0.055f;
 		return MathF.CopySign(v, value);
 	}
 

@@ -13,7 +13,6 @@ namespace BaseX;
 public readonly partial struct double4 : IVector<double>, IVector, IEquatable<double4>, IFormattable
 {
 	public const int DIMENSIONS = 4;
-	public const string BASE_TYPENAME = "System.Double";
 
 	[Newtonsoft.Json.JsonProperty]
 	public readonly double x;
@@ -33,52 +32,9 @@ public readonly partial struct double4 : IVector<double>, IVector, IEquatable<do
 		this.w = w;
 	}
 
-	public double4(in double3 xyz, double w = default) : this(xyz.x, xyz.y, xyz.z, w) { }
-	public double4(in double2 xy, in double2 zw) : this(xy.x, xy.y, zw.x, zw.y) { }
 	public double4(double value) : this(value, value, value, value) { }
-	public double4(in double4 v) : this(v.x, v.y, v.z, v.w) { }
-
-	[JsonIgnore]
-	public int Dimensions => DIMENSIONS;
-	[JsonIgnore]
-	public Type ElementType => typeof(double);
-
-	public double this[int n]
-	{
-		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		get
-		{
-			switch (n)
-			{
-				case 0: return x;
-				case 1: return y;
-				case 2: return z;
-				case 3: return w;
-				default: throw new IndexOutOfRangeException("Invalid vector element index");
-			}
-		}
-	}
-
-	public double4 SetComponent(double value, int index)
-	{
-		switch (index)
-		{
-			case 0: return new double4(value, y, z, w);
-			case 1: return new double4(x, value, z, w);
-			case 2: return new double4(x, y, value, w);
-			case 3: return new double4(x, y, z, value);
-			default: throw new Exception("Invalid vector element index");
-		}
-	}
-
-	public object GetBoxedElement(int n) => this[n];
 
 	public static double4 Zero => new double4(0.0);
-	public static double4 One => new double4(1.0);
-	public static double4 MinValue => new double4(double.MinValue);
-	public static double4 MaxValue => new double4(double.MaxValue);
-
-	public double3 xyz => new double3(x, y, z);
 
 	[JsonIgnore]
 	public double SqrMagnitude => x * x + y * y + z * z + w * w;
@@ -88,51 +44,7 @@ public readonly partial struct double4 : IVector<double>, IVector, IEquatable<do
 	public double4 Normalized => Magnitude == 0 ? Zero : this / Magnitude;
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator +(in double4 a, in double4 b) => new double4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator +(in double4 v, double n) => new double4(v.x + n, v.y + n, v.z + n, v.w + n);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator +(double n, in double4 v) => new double4(n + v.x, n + v.y, n + v.z, n + v.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator -(in double4 a, in double4 b) => new double4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator -(in double4 v, double n) => new double4(v.x - n, v.y - n, v.z - n, v.w - n);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator -(double n, in double4 v) => new double4(n - v.x, n - v.y, n - v.z, n - v.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator *(in double4 a, in double4 b) => new double4(a.x * b.x, a.y * b.y, a.z * b.z, a.w * b.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator *(in double4 v, double n) => new double4(v.x * n, v.y * n, v.z * n, v.w * n);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator *(double n, in double4 v) => new double4(n * v.x, n * v.y, n * v.z, n * v.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator /(in double4 a, in double4 b) => new double4(a.x / b.x, a.y / b.y, a.z / b.z, a.w / b.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public static double4 operator /(in double4 v, double n) => new double4(v.x / n, v.y / n, v.z / n, v.w / n);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator /(double n, in double4 v) => new double4(n / v.x, n / v.y, n / v.z, n / v.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator %(in double4 a, in double4 b) => new double4(a.x % b.x, a.y % b.y, a.z % b.z, a.w % b.w);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator %(in double4 v, double n) => new double4(v.x % n, v.y % n, v.z % n, v.w % n);
-	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator %(double n, in double4 v) => new double4(n % v.x, n % v.y, n % v.z, n % v.w);
-	public static double4 operator -(in double4 v) => new double4(-v.x, -v.y, -v.z, -v.w);
-
-	public static bool4 operator <(in double4 a, in double4 b) => new bool4(a.x < b.x, a.y < b.y, a.z < b.z, a.w < b.w);
-	public static bool4 operator <(in double4 v, double n) => new bool4(v.x < n, v.y < n, v.z < n, v.w < n);
-	public static bool4 operator >(in double4 a, in double4 b) => new bool4(a.x > b.x, a.y > b.y, a.z > b.z, a.w > b.w);
-	public static bool4 operator >(in double4 v, double n) => new bool4(v.x > n, v.y > n, v.z > n, v.w > n);
-	public static bool4 operator <=(in double4 a, in double4 b) => new bool4(a.x <= b.x, a.y <= b.y, a.z <= b.z, a.w <= b.w);
-	public static bool4 operator <=(in double4 v, double n) => new bool4(v.x <= n, v.y <= n, v.z <= n, v.w <= n);
-	public static bool4 operator >=(in double4 a, in double4 b) => new bool4(a.x >= b.x, a.y >= b.y, a.z >= b.z, a.w >= b.w);
-	public static bool4 operator >=(in double4 v, double n) => new bool4(v.x >= n, v.y >= n, v.z >= n, v.w >= n);
-
-	public static explicit operator double4(in float4 v) => new double4((double)v.x, (double)v.y, (double)v.z, (double)v.w);
-	public static explicit operator double4(in int4 v) => new double4((double)v.x, (double)v.y, (double)v.z, (double)v.w);
-	public static explicit operator double4(in uint4 v) => new double4((double)v.x, (double)v.y, (double)v.z, (double)v.w);
-	public static explicit operator double4(in long4 v) => new double4((double)v.x, (double)v.y, (double)v.z, (double)v.w);
-	public static explicit operator double4(in ulong4 v) => new double4((double)v.x, (double)v.y, (double)v.z, (double)v.w);
 
 	public static bool operator ==(in double4 a, in double4 b) => a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w;
 	public static bool operator !=(in double4 a, in double4 b) => !(a == b);

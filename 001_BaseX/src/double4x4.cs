@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 
 namespace BaseX;
 
@@ -10,8 +9,6 @@ namespace BaseX;
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct double4x4 : IEquatable<double4x4>
 {
-	public const int DIMENSIONS = 4;
-
 	[Newtonsoft.Json.JsonProperty]
 	public readonly double m00;
 	[Newtonsoft.Json.JsonProperty]
@@ -66,45 +63,6 @@ public readonly partial struct double4x4 : IEquatable<double4x4>
 		this.m33 = m33;
 	}
 
-	public static double4x4 Identity => new double4x4(1.0, 0.0, 0.0, 0.0, 0.0, 1.0, 0.0, 0.0, 0.0, 0.0, 1.0, 0.0, 0.0, 0.0, 0.0, 1.0);
-	public static double4x4 Zero => default;
-
-	public double this[int row, int column] => this[row * DIMENSIONS + column];
-	public double this[int index]
-	{
-		get
-		{
-			switch (index)
-			{
-				case 0: return m00;
-				case 1: return m01;
-				case 2: return m02;
-				case 3: return m03;
-				case 4: return m10;
-				case 5: return m11;
-				case 6: return m12;
-				case 7: return m13;
-				case 8: return m20;
-				case 9: return m21;
-				case 10: return m22;
-				case 11: return m23;
-				case 12: return m30;
-				case 13: return m31;
-				case 14: return m32;
-				case 15: return m33;
-				default: throw new IndexOutOfRangeException("Invalid matrix element index");
-			}
-		}
-	}
-
-	public double4x4 Transposed => new double4x4(m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33);
-
-	public static double4x4 operator *(in double4x4 a, in double4x4 b) => new double4x4(a.m00 * b.m00 + a.m01 * b.m10 + a.m02 * b.m20 + a.m03 * b.m30, a.m00 * b.m01 + a.m01 * b.m11 + a.m02 * b.m21 + a.m03 * b.m31, a.m00 * b.m02 + a.m01 * b.m12 + a.m02 * b.m22 + a.m03 * b.m32, a.m00 * b.m03 + a.m01 * b.m13 + a.m02 * b.m23 + a.m03 * b.m33, a.m10 * b.m00 + a.m11 * b.m10 + a.m12 * b.m20 + a.m13 * b.m30, a.m10 * b.m01 + a.m11 * b.m11 + a.m12 * b.m21 + a.m13 * b.m31, a.m10 * b.m02 + a.m11 * b.m12 + a.m12 * b.m22 + a.m13 * b.m32, a.m10 * b.m03 + a.m11 * b.m13 + a.m12 * b.m23 + a.m13 * b.m33, a.m20 * b.m00 + a.m21 * b.m10 + a.m22 * b.m20 + a.m23 * b.m30, a.m20 * b.m01 + a.m21 * b.m11 + a.m22 * b.m21 + a.m23 * b.m31, a.m20 * b.m02 + a.m21 * b.m12 + a.m22 * b.m22 + a.m23 * b.m32, a.m20 * b.m03 + a.m21 * b.m13 + a.m22 * b.m23 + a.m23 * b.m33, a.m30 * b.m00 + a.m31 * b.m10 + a.m32 * b.m20 + a.m33 * b.m30, a.m30 * b.m01 + a.m31 * b.m11 + a.m32 * b.m21 + a.m33 * b.m31, a.m30 * b.m02 + a.m31 * b.m12 + a.m32 * b.m22 + a.m33 * b.m32, a.m30 * b.m03 + a.m31 * b.m13 + a.m32 * b.m23 + a.m33 * b.m33);
-	public static double4x4 operator +(in double4x4 a, in double4x4 b) => new double4x4(a.m00 + b.m00, a.m01 + b.m01, a.m02 + b.m02, a.m03 + b.m03, a.m10 + b.m10, a.m11 + b.m11, a.m12 + b.m12, a.m13 + b.m13, a.m20 + b.m20, a.m21 + b.m21, a.m22 + b.m22, a.m23 + b.m23, a.m30 + b.m30, a.m31 + b.m31, a.m32 + b.m32, a.m33 + b.m33);
-	public static double4x4 operator -(in double4x4 a, in double4x4 b) => new double4x4(a.m00 - b.m00, a.m01 - b.m01, a.m02 - b.m02, a.m03 - b.m03, a.m10 - b.m10, a.m11 - b.m11, a.m12 - b.m12, a.m13 - b.m13, a.m20 - b.m20, a.m21 - b.m21, a.m22 - b.m22, a.m23 - b.m23, a.m30 - b.m30, a.m31 - b.m31, a.m32 - b.m32, a.m33 - b.m33);
-	public static double4x4 operator *(in double4x4 a, double s) => new double4x4(a.m00 * s, a.m01 * s, a.m02 * s, a.m03 * s, a.m10 * s, a.m11 * s, a.m12 * s, a.m13 * s, a.m20 * s, a.m21 * s, a.m22 * s, a.m23 * s, a.m30 * s, a.m31 * s, a.m32 * s, a.m33 * s);
-	public static double4 operator *(in double4x4 a, in double4 v) => new double4(a.m00 * v.x + a.m01 * v.y + a.m02 * v.z + a.m03 * v.w, a.m10 * v.x + a.m11 * v.y + a.m12 * v.z + a.m13 * v.w, a.m20 * v.x + a.m21 * v.y + a.m22 * v.z + a.m23 * v.w, a.m30 * v.x + a.m31 * v.y + a.m32 * v.z + a.m33 * v.w);
-
 	public static bool operator ==(in double4x4 a, in double4x4 b) => a.m00 == b.m00 && a.m01 == b.m01 && a.m02 == b.m02 && a.m03 == b.m03 && a.m10 == b.m10 && a.m11 == b.m11 && a.m12 == b.m12 && a.m13 == b.m13 && a.m20 == b.m20 && a.m21 == b.m21 && a.m22 == b.m22 && a.m23 == b.m23 && a.m30 == b.m30 && a.m31 == b.m31 && a.m32 == b.m32 && a.m33 == b.m33;
 	public static bool operator !=(in double4x4 a, in double4x4 b) => !(a == b);
 	public bool Equals(double4x4 other) => this == other;
@@ -133,21 +91,4 @@ public readonly partial struct double4x4 : IEquatable<double4x4>
 
 	public override string ToString() => ToString(CultureInfo.InvariantCulture);
 	public string ToString(IFormatProvider provider) => "[" + m00.ToString(provider) + "; " + m01.ToString(provider) + "; " + m02.ToString(provider) + "; " + m03.ToString(provider) + "; " + m10.ToString(provider) + "; " + m11.ToString(provider) + "; " + m12.ToString(provider) + "; " + m13.ToString(provider) + "; " + m20.ToString(provider) + "; " + m21.ToString(provider) + "; " + m22.ToString(provider) + "; " + m23.ToString(provider) + "; " + m30.ToString(provider) + "; " + m31.ToString(provider) + "; " + m32.ToString(provider) + "; " + m33.ToString(provider) + "]";
-
-	public static double4x4 Parse(string s)
-	{
-		var elements = PrimitivesUtility.ExtractElements(s, 16);
-		return new double4x4(double.Parse(elements[0], CultureInfo.InvariantCulture), double.Parse(elements[1], CultureInfo.InvariantCulture), double.Parse(elements[2], CultureInfo.InvariantCulture), double.Parse(elements[3], CultureInfo.InvariantCulture), double.Parse(elements[4], CultureInfo.InvariantCulture), double.Parse(elements[5], CultureInfo.InvariantCulture), double.Parse(elements[6], CultureInfo.InvariantCulture), double.Parse(elements[7], CultureInfo.InvariantCulture), double.Parse(elements[8], CultureInfo.InvariantCulture), double.Parse(elements[9], CultureInfo.InvariantCulture), double.Parse(elements[10], CultureInfo.InvariantCulture), double.Parse(elements[11], CultureInfo.InvariantCulture), double.Parse(elements[12], CultureInfo.InvariantCulture), double.Parse(elements[13], CultureInfo.InvariantCulture), double.Parse(elements[14], CultureInfo.InvariantCulture), double.Parse(elements[15], CultureInfo.InvariantCulture));
-	}
-	public static bool TryParse(string s, out double4x4 val)
-	{
-		var elements = PrimitivesUtility.ExtractElements(s, 16);
-		val = default;
-		if (elements == null) return false;
-		var values = new double[16];
-		for (int i = 0; i < values.Length; i++)
-			if (!double.TryParse(elements[i], NumberStyles.Float, CultureInfo.InvariantCulture, out values[i])) return false;
-		val = new double4x4(values[0], values[1], values[2], values[3], values[4], values[5], values[6], values[7], values[8], values[9], values[10], values[11], values[12], values[13], values[14], values[15]);
-		return true;
-	}
 }

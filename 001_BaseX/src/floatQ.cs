@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Runtime.CompilerServices;
 
 namespace BaseX;
 
@@ -18,10 +16,6 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
     public readonly float z;
     [Newtonsoft.Json.JsonProperty]
     public readonly float w;
-
-    public Type ElementType => typeof(float);
-
-    public object GetBoxedElement(int n) => this[n];
 
     [Newtonsoft.Json.JsonConstructor]
     public floatQ(float x, float y, float z, float w)
@@ -50,16 +44,6 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
     public static floatQ Identity => new floatQ(0f, 0f, 0f, 1f);
 
     public float SqrMagnitude => x * x + y * y + z * z + w * w;
-    public float Magnitude => MathX.Sqrt(SqrMagnitude);
-
-    public bool IsValid
-    {
-        get
-        {
-            var sqr = SqrMagnitude;
-            return !float.IsNaN(sqr) && MathX.Abs(sqr - 1f) < 0.01f;
-        }
-    }
 
     public float3 xyz => new float3(x, y, z);
     public float3 xyw => new float3(x, y, w);
@@ -67,20 +51,6 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
     public float3 yzw => new float3(y, z, w);
 
     public floatQ Negated => -this;
-    public floatQ Conjugated => new floatQ(-x, -y, -z, w);
-    public floatQ Inverted => Conjugated;
-
-    /// <summary>
-    /// Rescaled to unit length. The zero quaternion gives Identity.
-    /// </summary>
-    public floatQ Normalized
-    {
-        get
-        {
-            var magnitude = Magnitude;
-            return magnitude == 0f ? Identity : this / magnitude;
-        }
-    }
 
     /// <summary>
     /// Rescaled to unit length by one Newton step of the inverse square root, accurate for
@@ -97,8 +67,6 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
         }
     }
 
-    public float3 EulerAngles => (float3)(((doubleQ)this).EulerAnglesRad * MathX.Rad2Deg);
-
     public static floatQ AxisAngle(in float3 axis, float angle) => AxisAngleRad(axis, angle * MathX.Deg2Rad);
 
     public static floatQ AxisAngleRad(in float3 axis, float angle)
@@ -108,25 +76,8 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
         return new floatQ(v.x, v.y, v.z, MathX.Cos(half));
     }
 
-    public static floatQ Euler(float x, float y, float z) => (floatQ)doubleQ.Euler(x, y, z);
-
     public static floatQ operator -(in floatQ a) => new floatQ(-a.x, -a.y, -a.z, -a.w);
-    public static floatQ operator +(in floatQ a, in floatQ b) => new floatQ(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
-    public static floatQ operator -(in floatQ a, in floatQ b) => new floatQ(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
     public static floatQ operator *(in floatQ a, float s) => new floatQ(a.x * s, a.y * s, a.z * s, a.w * s);
-    public static floatQ operator /(in floatQ a, float s) => new floatQ(a.x / s, a.y / s, a.z / s, a.w / s);
-
-    /// <summary>
-    /// Hamilton product: (a * b) * v rotates by b first and then by a.
-    /// </summary>
-    public static floatQ operator *(in floatQ a, in floatQ b)
-    {
-        return new floatQ(
-            a.x * b.w + b.x * a.w + a.y * b.z - a.z * b.y,
-            a.y * b.w + b.y * a.w + a.z * b.x - a.x * b.z,
-            a.z * b.w + b.z * a.w + a.x * b.y - a.y * b.x,
-            a.w * b.w - (a.x * b.x + a.y * b.y + a.z * b.z));
-    }
 
     /// <summary>
     /// Rotates v by the quaternion: v + 2w(q x v) + 2(q x (q x v)).
@@ -139,32 +90,10 @@ public readonly partial struct floatQ : IEquatable<floatQ>, IQuaternion<float>, 
     }
 
     public static explicit operator float4(in floatQ q) => new float4(q.x, q.y, q.z, q.w);
-    public static explicit operator floatQ(in float4 v) => new floatQ(v.x, v.y, v.z, v.w);
-    public static implicit operator doubleQ(in floatQ q) => new doubleQ(q.x, q.y, q.z, q.w);
 
     public bool Equals(floatQ other) => x == other.x && y == other.y && z == other.z && w == other.w;
     public override bool Equals(object other) => other is floatQ q && Equals(q);
     public override int GetHashCode() => HashCode.Combine(x, y, z, w);
 
-    /// <summary>
-    /// Like doubleQ, two quaternions compare equal when they are the same rotation up to a tiny
-    /// tolerance: their dot product is close to 1.
-    /// </summary>
-    public static bool operator ==(in floatQ a, in floatQ b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w > 1f - 0.000001f;
-    public static bool operator !=(in floatQ a, in floatQ b) => !(a == b);
-
     public override string ToString() => ((float4)this).ToString();
-    public string ToString(IFormatProvider provider) => ((float4)this).ToString(provider);
-    public string ToString(string elementFormat) => ((float4)this).ToString(elementFormat);
-    public string ToString(string elementFormat, IFormatProvider provider) => ((float4)this).ToString(elementFormat, provider);
-
-    public static floatQ Parse(string s) => (floatQ)float4.Parse(s);
-    public static floatQ Parse(string s, IFormatProvider provider) => (floatQ)float4.Parse(s, provider);
-
-    public static bool TryParse(string s, out floatQ val)
-    {
-        var ret = float4.TryParse(s, out var v);
-        val = (floatQ)v;
-        return ret;
-    }
 }

@@ -421,7 +421,7 @@ namespace CodeX
 
 		public void FindForegroundRegion(color32 backgroundColor, out int2 position, out int2 size)
 		{
-			FindForegroundRegion((bmp, x, y) => !bmp.GetPixel32(x, y).Equals(backgroundColor), out position, out size);
+			FindForegroundRegion((bmp, x, y) => bmp.GetPixel32(x, y) != backgroundColor, out position, out size);
 		}
 
 		public Bitmap2D Trim(Pixel2DPredicate isForeground)
