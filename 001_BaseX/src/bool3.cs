@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d bool vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of bool3. Memory layout: <c>{ bool x, y, z; }</c>
+/// A 3d bool vector: the members of bool3 that the library
+/// calls. Memory layout: <c>{ bool x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct bool3 : IVector<bool>, IVector, IEquatable<bool3>, IFormattable

@@ -3,8 +3,8 @@ using System;
 namespace BaseX;
 
 /// <summary>
-/// A 2d byte vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of byte2. Memory layout: <c>{ byte x, y; }</c>
+/// A 2d byte vector: the members of byte2 that the library
+/// calls. Memory layout: <c>{ byte x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct byte2 : IEquatable<byte2>

@@ -3,8 +3,8 @@ using System;
 namespace BaseX;
 
 /// <summary>
-/// A 3d byte vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of byte3. Memory layout: <c>{ byte x, y, z; }</c>
+/// A 3d byte vector: the members of byte3 that the library
+/// calls. Memory layout: <c>{ byte x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct byte3 : IEquatable<byte3>

@@ -3,8 +3,8 @@ using System;
 namespace BaseX;
 
 /// <summary>
-/// A 4d byte vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of byte4. Memory layout: <c>{ byte x, y, z, w; }</c>
+/// A 4d byte vector: the members of byte4 that the library
+/// calls. Memory layout: <c>{ byte x, y, z, w; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct byte4 : IEquatable<byte4>

@@ -3,8 +3,8 @@ using System;
 namespace BaseX;
 
 /// <summary>
-/// A color together with the profile its channels are stored in. Conversions between profiles go
-/// through the linear form.
+/// A color together with the profile its channels are stored in, read in linear form through
+/// LinearColor.
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct colorX

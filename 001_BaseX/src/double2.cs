@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 2d double vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of double2. Memory layout: <c>{ double x, y; }</c>
+/// A 2d double vector: the members of double2 that the library
+/// calls. Memory layout: <c>{ double x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct double2 : IVector<double>, IVector, IEquatable<double2>, IFormattable

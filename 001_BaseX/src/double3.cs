@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d double vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of double3. Memory layout: <c>{ double x, y, z; }</c>
+/// A 3d double vector: the members of double3 that the library
+/// calls. Memory layout: <c>{ double x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct double3 : IVector<double>, IVector, IEquatable<double3>, IFormattable

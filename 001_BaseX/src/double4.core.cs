@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// The core of double4 that its swizzle files build on: fields, constructors, arithmetic,
-/// members comparison, formatting and parsing. Memory layout: <c>{ double x, y, z, w; }</c>
+/// The core of double4 that its swizzle files and the rest of the library
+/// build on. Memory layout: <c>{ double x, y, z, w; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct double4 : IVector<double>, IVector, IEquatable<double4>, IFormattable

@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 2d float vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of float2. Memory layout: <c>{ float x, y; }</c>
+/// A 2d float vector: the members of float2 that the library
+/// calls. Memory layout: <c>{ float x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct float2 : IVector<float>, IVector, IEquatable<float2>, IFormattable

@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d float vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of float3. Memory layout: <c>{ float x, y, z; }</c>
+/// A 3d float vector: the members of float3 that the library
+/// calls. Memory layout: <c>{ float x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct float3 : IVector<float>, IVector, IEquatable<float3>, IFormattable

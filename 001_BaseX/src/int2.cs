@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 2d int vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of int2. Memory layout: <c>{ int x, y; }</c>
+/// A 2d int vector: the members of int2 that the library
+/// calls. Memory layout: <c>{ int x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, IFormattable

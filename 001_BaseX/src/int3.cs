@@ -6,8 +6,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d int vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of int3. Memory layout: <c>{ int x, y, z; }</c>
+/// A 3d int vector: the members of int3 that the library
+/// calls. Memory layout: <c>{ int x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct int3 : IVector<int>, IVector, IEquatable<int3>, IFormattable

@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 2d long vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of long2. Memory layout: <c>{ long x, y; }</c>
+/// A 2d long vector: the members of long2 that the library
+/// calls. Memory layout: <c>{ long x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct long2 : IVector<long>, IVector, IEquatable<long2>, IFormattable

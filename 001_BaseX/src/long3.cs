@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d long vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of long3. Memory layout: <c>{ long x, y, z; }</c>
+/// A 3d long vector: the members of long3 that the library
+/// calls. Memory layout: <c>{ long x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct long3 : IVector<long>, IVector, IEquatable<long3>, IFormattable

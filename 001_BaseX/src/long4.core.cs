@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// The core of long4 that its swizzle files build on: fields, constructors, arithmetic,
-/// members comparison, formatting and parsing. Memory layout: <c>{ long x, y, z, w; }</c>
+/// The core of long4 that its swizzle files and the rest of the library
+/// build on. Memory layout: <c>{ long x, y, z, w; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>, IFormattable

@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d uint vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of uint3. Memory layout: <c>{ uint x, y, z; }</c>
+/// A 3d uint vector: the members of uint3 that the library
+/// calls. Memory layout: <c>{ uint x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct uint3 : IVector<uint>, IVector, IEquatable<uint3>, IFormattable

@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// The core of uint4 that its swizzle files build on: fields, constructors, arithmetic,
-/// members comparison, formatting and parsing. Memory layout: <c>{ uint x, y, z, w; }</c>
+/// The core of uint4 that its swizzle files and the rest of the library
+/// build on. Memory layout: <c>{ uint x, y, z, w; }</c>
 /// </summary>
 public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>, IFormattable
 {

@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 2d ulong vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of ulong2. Memory layout: <c>{ ulong x, y; }</c>
+/// A 2d ulong vector: the members of ulong2 that the library
+/// calls. Memory layout: <c>{ ulong x, y; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct ulong2 : IVector<ulong>, IVector, IEquatable<ulong2>, IFormattable

@@ -5,8 +5,8 @@ using System.Text.Json.Serialization;
 namespace BaseX;
 
 /// <summary>
-/// A 3d ulong vector: the fields, constructors, arithmetic, comparison, formatting and parsing
-/// members of ulong3. Memory layout: <c>{ ulong x, y, z; }</c>
+/// A 3d ulong vector: the members of ulong3 that the library
+/// calls. Memory layout: <c>{ ulong x, y, z; }</c>
 /// </summary>
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct ulong3 : IVector<ulong>, IVector, IEquatable<ulong3>, IFormattable
