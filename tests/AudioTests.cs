@@ -78,6 +78,29 @@ public class AudioTests
 				Assert.Equal(42 + 2 * (8 + 2) + clip.ChannelCount * (2 + FRAMES * 2), flac.Length);
 			}
 
+			// A clip encoded to FLAC as it is written reads back its 16-bit samples, across two frames.
+			using (var encoded = new AudioX(new FlacEncodeSettings { Channels = ChannelConfiguration.Mono, SampleRate = RATE }))
+			{
+				encoded.WriteSamples(Floats(FRAMES, Sine).AsMonoBuffer());
+				encoded.FinishEncode();
+				Assert.Equal((FRAMES, 1.0), (encoded.SampleCount, encoded.Duration));
+				encoded.ForEachRawSample((i, ch, s) => Assert.Equal(MathF.Round(Sine(i) * short.MaxValue) / 32768f, s));
+			}
+
+			// Made by Debian's flac 1.4.2 at its default settings from 16-bit stereo at 8000 Hz: left a
+			// chirp, right the chirp plus a triangle; one left/side frame of an LPC and a FIXED subframe.
+			using (var fixture = new AudioX(Path.Combine(AppContext.BaseDirectory, "data", "chirp.flac")))
+			{
+				Assert.Equal((ChannelConfiguration.Stereo, 8000, 4000), (fixture.Channels, fixture.SampleRate, fixture.SampleCount));
+				fixture.ForEachRawSample((i, ch, s) =>
+				{
+					double t = i / 8000.0;
+					int k = i % 80;
+					var chirp = Math.Round(6000 * Math.Sin(2 * Math.PI * (200 * t + 400 * t * t)));
+					Assert.Equal((float)(chirp + ch * (k < 40 ? 200 * k - 4000 : 12000 - 200 * k)) / 32768f, s);
+				});
+			}
+
 			// Half rate doubles the frames, interpolating between them, here across the join of two
 			// decoded blocks of the streamed WAV; stereo reads as mono by averaging (0.25 of the sine).
 			using (var streamedMono = new AudioX(Path.Combine(dir, "Mono.wav")))
@@ -124,6 +147,19 @@ public class AudioTests
 		{
 			Directory.Delete(dir, true);
 		}
+	}
+
+	[Fact]
+	public void SilenceTrimsAndDuration()
+	{
+		// 0.25 s of silence, 0.5 s of sound, 0.25 s of silence.
+		var clip = new AudioX(Floats(RATE, i => i >= 2000 && i < 6000 ? 0.5f : 0f), ChannelConfiguration.Mono, RATE, true);
+
+		// The end trim keeps the leading silence and the sound up to its last loud frame (exclusive).
+		clip.TrimEndSilence();
+		Assert.Equal((5999, 5999.0 / RATE), (clip.SampleCount, clip.Duration));
+		clip.TrimStartSilence();
+		Assert.Equal((3999, 3999.0 / RATE, 0.5f), (clip.SampleCount, clip.Duration, clip.RawSamples[0]));
 	}
 
 	[Fact]
@@ -182,5 +218,19 @@ public class AudioTests
 		using var sniffed = new AudioX(new MemoryStream(wav.ToArray()));
 		Assert.Equal(10, sniffed.SampleCount);
 		Assert.Throws<NotSupportedException>(() => new AudioX(new MemoryStream(new byte[16])));
+	}
+
+	[Fact]
+	public void EncodingReplacesAnExistingFile()
+	{
+		var dir = Directory.CreateTempSubdirectory("audiotests").FullName;
+		var file = Path.Combine(dir, "clip.wav");
+		Ramp(1000).Encode(file, new WavEncodeSettings());
+
+		var expected = new MemoryStream();
+		Ramp(10).Encode(expected, new WavEncodeSettings());
+		Ramp(10).Encode(file, new WavEncodeSettings());
+		Assert.Equal(expected.ToArray(), File.ReadAllBytes(file));
+		Directory.Delete(dir, true);
 	}
 }

@@ -622,7 +622,7 @@ namespace CodeX
 		{
 			file = SetExtension(file, settings);
 
-			using var stream = File.OpenWrite(file);
+			using var stream = File.Create(file);
 
 			Encode(stream, settings);
 		}
@@ -967,6 +967,8 @@ namespace CodeX
 					chunkFilter(ref cast, true);
 					SampleCount = cast.Length;
 				}
+
+				ComputeDuration();
 			}
 			else
 			{
@@ -1168,6 +1170,7 @@ namespace CodeX
 		{
 			FindStartAndEnd(threshold, out var start, out var count);
 
+			count += start;
 			start = 0;
 			TrimAndProcess(start, count, null);
 		}

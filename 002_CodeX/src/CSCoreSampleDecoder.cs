@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using CSCore.Codecs.FLAC;
 using NAudio.Wave;
 using NVorbis;
 
@@ -7,7 +8,8 @@ namespace CodeX
 {
 	/// <summary>
 	/// Decodes by file extension: WAV and AIFF through NAudio.Core, Ogg Vorbis through NVorbis
-	/// (they stand in for the CSCore codecs the name comes from). Other extensions are refused.
+	/// (they stand in for the CSCore codecs the name comes from), FLAC through the FlacFile of the
+	/// CSCore replacement. Other extensions are refused.
 	/// Without an extension, the format is told from the stream's first four bytes.
 	/// </summary>
 	public class CSCoreSampleDecoder : ISampleDecoder
@@ -45,6 +47,10 @@ namespace CodeX
 				case "ogg":
 					vorbisReader = new VorbisReader(stream, true);
 					EncodeSettings = new VorbisEncodeSettings();
+					break;
+				case "flac":
+					waveStream = new FlacFile(stream);
+					EncodeSettings = new FlacEncodeSettings();
 					break;
 				default:
 					throw new NotSupportedException("Unsupported audio format: " + extension);
@@ -94,6 +100,7 @@ namespace CodeX
 				case "RIFF": return "wav";
 				case "FORM": return "aiff";
 				case "OggS": return "ogg";
+				case "fLaC": return "flac";
 				default: return "unknown";
 			}
 		}
