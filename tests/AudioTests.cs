@@ -155,11 +155,11 @@ public class AudioTests
 		// 0.25 s of silence, 0.5 s of sound, 0.25 s of silence.
 		var clip = new AudioX(Floats(RATE, i => i >= 2000 && i < 6000 ? 0.5f : 0f), ChannelConfiguration.Mono, RATE, true);
 
-		// The end trim keeps the leading silence and the sound up to its last loud frame (exclusive).
+		// The end trim keeps the leading silence and the sound up to its last loud frame.
 		clip.TrimEndSilence();
-		Assert.Equal((5999, 5999.0 / RATE), (clip.SampleCount, clip.Duration));
+		Assert.Equal((6000, 6000.0 / RATE), (clip.SampleCount, clip.Duration));
 		clip.TrimStartSilence();
-		Assert.Equal((3999, 3999.0 / RATE, 0.5f), (clip.SampleCount, clip.Duration, clip.RawSamples[0]));
+		Assert.Equal((4000, 4000.0 / RATE, 0.5f), (clip.SampleCount, clip.Duration, clip.RawSamples[0]));
 	}
 
 	[Fact]

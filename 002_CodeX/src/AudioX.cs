@@ -1114,7 +1114,7 @@ namespace CodeX
 			}
 
 			start = startIndex;
-			count = endIndex - start;
+			count = endIndex - start + 1;
 		}
 
 		public float ComputeMaximumAmplitude()
