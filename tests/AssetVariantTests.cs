@@ -40,8 +40,11 @@ public class AssetVariantTests
 		Assert.Equal((TextureFormat.BC1, new int2(256, 128), false), (top.Format, top.Size, top.HasMipMaps));
 		Assert.Equal((new int2(128, 64), 8), (small.Size, small.MipMapLevels));
 
-		var raw = AssetVariantHelper.GenerateVariants(png, Texture2DVariantDescriptor.FromIdentifier("compression=RawRGBA&quality=100&width=64&height=32&mips=False"));
-		Assert.Equal(new int2(64, 32), Bitmap2D.Load(Assert.Single(raw).file).Size);
+		foreach (string compression in new[] { "RawRGBA", "RawRGBAHalf" })
+		{
+			var raw = AssetVariantHelper.GenerateVariants(png, Texture2DVariantDescriptor.FromIdentifier($"compression={compression}&quality=100&width=64&height=32&mips=False"));
+			Assert.Equal(new int2(64, 32), Bitmap2D.Load(Assert.Single(raw).file).Size);
+		}
 		Assert.False(new Texture2DVariantDescriptor(TextureCompression.BC1_LZMA, 100, 512, 128, false, Filtering.Bilinear).IsValidCloudVariant(meta));
 	}
 

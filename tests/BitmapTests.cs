@@ -72,6 +72,25 @@ public class BitmapTests
 		string converted = Temp(".png");
 		TextureEncoder.ConvertToPNG(png, converted, maxSize: 3);
 		Assert.Equal(new int2(3, 2), Bitmap2D.Load(converted).Size);
+
+		// EXR (half, ZIP in blocks of 16 rows) from the PNG and from an HDR with values above 1 keeps their pixels.
+		var bright = new Bitmap2D(8, 20, TextureFormat.RGBAFloat, false);
+		for (int y = 0; y < 20; y++)
+			for (int x = 0; x < 8; x++)
+				bright.SetPixel(x, y, new color(x * 0.75f, y / 19f, 0.25f, 1f));
+		string hdr = Temp(".hdr");
+		Assert.True(bright.Save(hdr));
+		Bitmap2D exrLoaded = null;
+		foreach (string source in new[] { png, hdr })
+		{
+			string exr = Temp(".exr");
+			TextureEncoder.ConvertToEXR(source, exr);
+			Bitmap2D expected = Bitmap2D.Load(source);
+			exrLoaded = Bitmap2D.Load(exr);
+			Assert.Equal(TextureFormat.RGBAHalf, exrLoaded.Format);
+			Assert.Equal(expected.RawData, exrLoaded.ConvertTo(expected.Format).RawData);
+		}
+		Assert.Equal(4.5f, exrLoaded.GetPixel(6, 3).r);
 	}
 
 	// Job 9: a 3D bitmap saved and loaded; a .cube LUT decoded.
@@ -123,6 +142,11 @@ public class BitmapTests
 		Bitmap2D bc1 = bitmap.BlockCompress(TextureFormat.BC1);
 		Assert.Equal(7 * 8, bc1.RawData.Length);
 		Assert.Contains(bc1.RawData, b => b != 0);
+		// BC1 holds no alpha, so a faint pixel keeps its colour.
+		var faint = new Bitmap2D(4, 4, TextureFormat.RGBA32, false);
+		faint.Fill(0, 0, 4, 4, new color32(200, 100, 50, 60));
+		var decoded = new BCnEncoder.Decoder.BcDecoder().DecodeRaw(faint.BlockCompress(TextureFormat.BC1).RawData, 4, 4, BCnEncoder.Shared.CompressionFormat.Bc1);
+		Assert.All(decoded, c => Assert.True(Math.Abs(c.r - 200) + Math.Abs(c.g - 100) + Math.Abs(c.b - 50) < 12, c.ToString()));
 		Bitmap2D bc7 = bitmap.BlockCompress(TextureFormat.BC7);
 		Assert.Equal(7 * 16, bc7.RawData.Length);
 
@@ -147,6 +171,20 @@ public class BitmapTests
 		for (int y = 0; y < bitmap.Size.y; y++)
 			for (int x = 0; x < bitmap.Size.x; x++)
 				Assert.Equal(data.ModuleMatrix[y][x] ? color.Black : color.White, bitmap.GetPixel(x, y));
+	}
+
+	// Rule: Repeat sampling wraps at the size: the last column is itself, and past it blends into column 0; one pixel wide works.
+	[Fact]
+	public void RepeatSamplingWrapsAtTheLastColumn()
+	{
+		var gradient = new Bitmap2D(37, 1, TextureFormat.RGBAFloat, false);
+		for (int x = 0; x < 37; x++)
+			gradient.SetPixel(x, 0, new color(x / 36f, 0f, 0f, 1f));
+		Assert.Equal(1f, gradient.GetPixelBilinear(36, 0, WrapMode.Repeat).r);
+		Assert.Equal(0.5f, gradient.GetPixelBilinear(36.5f, 0, WrapMode.Repeat).r, 5);
+		var thin = new Bitmap2D(1, 1, TextureFormat.RGBAFloat, false);
+		thin.SetPixel(0, 0, new color(0.25f, 0.5f, 0.75f, 1f));
+		Assert.Equal(new color(0.25f, 0.5f, 0.75f, 1f), thin.GetPixelBilinear(0.5f, 0.5f, WrapMode.Repeat));
 	}
 
 	// Rules: raw headers with a wrong magic string or a newer version are refused; unknown extensions.

@@ -65,6 +65,9 @@ public class LocaleAndMetadataTests
 		Assert.Equal(meta.ToString(), copy.ToString());
 		Assert.Equal(meta.Bounds, copy.Bounds);
 		Assert.Equal(meta.SubmeshMetadata[0].bounds, copy.SubmeshMetadata[0].bounds);
+		var stj = System.Text.Json.JsonSerializer.Deserialize<MeshMetadata>(System.Text.Json.JsonSerializer.Serialize(meta));
+		Assert.Equal(meta.Bounds, stj.Bounds);
+		Assert.Equal((3, meta.SubmeshMetadata[0].bounds), (stj.SubmeshMetadata[0].elementCount, stj.SubmeshMetadata[0].bounds));
 		Assert.Throws<Exception>(() => copy.CopyFrom(new ShaderMetadata()));
 	}
 

@@ -6,7 +6,9 @@ namespace BaseX;
 /// </summary>
 public struct BoundingBox
 {
+	[System.Text.Json.Serialization.JsonInclude]
 	public float3 min;
+	[System.Text.Json.Serialization.JsonInclude]
 	public float3 max;
 
 	public BoundingBox(in float3 min, in float3 max)

@@ -6,7 +6,10 @@ namespace BaseX;
 /// </summary>
 public class SubmeshMetadata
 {
+	[System.Text.Json.Serialization.JsonInclude]
 	public int indicesPerElement;
+	[System.Text.Json.Serialization.JsonInclude]
 	public int elementCount;
+	[System.Text.Json.Serialization.JsonInclude]
 	public BoundingBox bounds;
 }

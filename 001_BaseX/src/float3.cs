@@ -15,11 +15,11 @@ public readonly partial struct float3 : IVector<float>, IVector, IEquatable<floa
 	public const int DIMENSIONS = 3;
 	public const string BASE_TYPENAME = "System.Single";
 
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float x;
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float y;
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float z;
 
 	[JsonConstructor, Newtonsoft.Json.JsonConstructor]

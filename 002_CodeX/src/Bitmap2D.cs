@@ -849,10 +849,10 @@ namespace CodeX
 			}
 			else
 			{
-				x0 = MathX.Repeat(x0, mipSize.x - 1);
-				y0 = MathX.Repeat(y0, mipSize.y - 1);
-				x1 = MathX.Repeat(x1, mipSize.x - 1);
-				y1 = MathX.Repeat(y1, mipSize.y - 1);
+				x0 = MathX.Repeat(x0, mipSize.x);
+				y0 = MathX.Repeat(y0, mipSize.y);
+				x1 = MathX.Repeat(x1, mipSize.x);
+				y1 = MathX.Repeat(y1, mipSize.y);
 			}
 
 			color ca = GetPixel(x0, y0, mipLevel).LerpUnclamped(GetPixel(x1, y0, mipLevel), modX);

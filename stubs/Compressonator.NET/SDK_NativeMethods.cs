@@ -21,7 +21,7 @@ namespace Compressonator.NET
 			CompressionFormat format;
 			switch (target.format)
 			{
-				case CMP_FORMAT.BC1: format = CompressionFormat.Bc1WithAlpha; break;
+				case CMP_FORMAT.BC1: format = CompressionFormat.Bc1; break;
 				case CMP_FORMAT.BC2: format = CompressionFormat.Bc2; break;
 				case CMP_FORMAT.BC3: format = CompressionFormat.Bc3; break;
 				case CMP_FORMAT.BC4: format = CompressionFormat.Bc4; break;

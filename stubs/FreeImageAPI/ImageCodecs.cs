@@ -1,5 +1,5 @@
 // Replacement of FreeImageAPI: the file codecs behind FreeImage, handing on to SkiaSharp (decode PNG, JPEG, WebP, BMP, GIF;
-// encode PNG, JPEG, WebP; resize) and StbImageSharp/StbImageWriteSharp (decode TGA, PSD, HDR; encode BMP, TGA, HDR).
+// encode PNG, JPEG, WebP; resize) and StbImageSharp/StbImageWriteSharp (decode TGA, PSD, HDR; encode BMP, TGA, HDR); EXR by hand (ExrCodec).
 using System;
 using System.IO;
 using System.Text;
@@ -27,6 +27,8 @@ namespace FreeImageAPI
                 return PluginRepository.FIF_WEBP;
             if (StartsWith(d, 0, (byte)'8', (byte)'B', (byte)'P', (byte)'S'))
                 return FREE_IMAGE_FORMAT.FIF_PSD;
+            if (StartsWith(d, 0, ExrCodec.Magic))
+                return FREE_IMAGE_FORMAT.FIF_EXR;
             string head = Encoding.ASCII.GetString(d, 0, Math.Min(d.Length, 10));
             if (head.StartsWith("#?RADIANCE") || head.StartsWith("#?RGBE"))
                 return FREE_IMAGE_FORMAT.FIF_HDR;
@@ -41,11 +43,15 @@ namespace FreeImageAPI
             return d.Length >= offset + signature.Length && d.AsSpan(offset, signature.Length).SequenceEqual(signature);
         }
 
-        /// <summary>Returns null where the codec can't read the data. 8-bit files load as 24-bit BGR or, with alpha, 32-bit BGRA; HDR as FIT_RGBF.</summary>
+        /// <summary>Returns null where the codec can't read the data. 8-bit files load as 24-bit BGR or, with alpha, 32-bit BGRA; HDR as FIT_RGBF;
+        /// EXR as FIT_RGBF or, with alpha, FIT_RGBAF.</summary>
         public static Dib Decode(byte[] data, FREE_IMAGE_FORMAT fif)
         {
             switch (fif)
             {
+                case FREE_IMAGE_FORMAT.FIF_EXR:
+                    return ExrCodec.Read(data);
+
                 case FREE_IMAGE_FORMAT.FIF_HDR:
                 {
                     ImageResultFloat image = ImageResultFloat.FromMemory(data, StbImageSharp.ColorComponents.RedGreenBlue);
@@ -152,6 +158,10 @@ namespace FreeImageAPI
                         return StbImageWrite.stbi_write_hdr_to_func(write, null, dib.Width, dib.Height, 3, dst) != 0;
                     }
                 }
+
+                case FREE_IMAGE_FORMAT.FIF_EXR:
+                    ExrCodec.Write(dib, stream);
+                    return true;
 
                 default:
                     return false;

@@ -1,4 +1,4 @@
-// Replacement of FreeImageAPI.Plugins (PluginRepository): the formats decoded by SkiaSharp (BMP, JPEG, PNG, GIF, WebP) and StbImageSharp (TGA, PSD, HDR).
+// Replacement of FreeImageAPI.Plugins (PluginRepository): the formats decoded by SkiaSharp (BMP, JPEG, PNG, GIF, WebP), StbImageSharp (TGA, PSD, HDR) and ExrCodec (EXR).
 using System.Collections.ObjectModel;
 
 namespace FreeImageAPI.Plugins
@@ -17,6 +17,7 @@ namespace FreeImageAPI.Plugins
             new FreeImagePlugin(FREE_IMAGE_FORMAT.FIF_PSD, "PSD", "psd", false),
             new FreeImagePlugin(FREE_IMAGE_FORMAT.FIF_GIF, "GIF", "gif", false),
             new FreeImagePlugin(FREE_IMAGE_FORMAT.FIF_HDR, "HDR", "hdr", true),
+            new FreeImagePlugin(FREE_IMAGE_FORMAT.FIF_EXR, "EXR", "exr", true),
             new FreeImagePlugin(FIF_WEBP, "WEBP", "webp", true),
         };
 
