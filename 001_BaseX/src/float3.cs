@@ -12,11 +12,11 @@ namespace BaseX;
 [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 public readonly partial struct float3 : IVector<float>, IVector, IEquatable<float3>, IFormattable
 {
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float x;
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float y;
-	[Newtonsoft.Json.JsonProperty]
+	[Newtonsoft.Json.JsonProperty, JsonInclude]
 	public readonly float z;
 
 	[JsonConstructor, Newtonsoft.Json.JsonConstructor]
