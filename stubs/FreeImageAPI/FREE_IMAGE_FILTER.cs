@@ -7,7 +7,6 @@ namespace FreeImageAPI
         FILTER_BICUBIC = 1,
         FILTER_BILINEAR = 2,
         FILTER_BSPLINE = 3,
-        FILTER_CATMULLROM = 4,
         FILTER_LANCZOS3 = 5,
     }
 }

@@ -7,7 +7,6 @@ namespace FreeImageAPI
     [Flags]
     public enum FREE_IMAGE_SAVE_FLAGS
     {
-        DEFAULT = 0,
         EXR_ZIP = 0x0004,
         PNG_Z_BEST_COMPRESSION = 0x0009,
         JPEG_QUALITYSUPERB = 0x80,
