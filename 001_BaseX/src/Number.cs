@@ -53,7 +53,7 @@ namespace BaseX
             switch (number.InternalType)
             {
                 case Number.NumberType.Int:
-                    return (int)number.number;
+                    return (int)(number.number ?? 0);
                 case Number.NumberType.Long:
                     return (int)(long)number.number;
                 case Number.NumberType.Double:
@@ -70,7 +70,7 @@ namespace BaseX
             switch (number.InternalType)
             {
                 case Number.NumberType.Int:
-                    return (int)number.number;
+                    return (int)(number.number ?? 0);
                 case Number.NumberType.Long:
                     return (long)number.number;
                 case Number.NumberType.Double:
@@ -87,7 +87,7 @@ namespace BaseX
             switch (number.InternalType)
             {
                 case Number.NumberType.Int:
-                    return (int)number.number;
+                    return (int)(number.number ?? 0);
                 case Number.NumberType.Long:
                     return (long)number.number;
                 case Number.NumberType.Double:
@@ -478,13 +478,13 @@ namespace BaseX
 
         public override int GetHashCode()
         {
-            return number.GetHashCode();
+            return ((double)this).GetHashCode();
         }
 
         /// <summary>
         /// Double text follows the current culture.
         /// </summary>
-        public override string ToString() => number.ToString();
+        public override string ToString() => (number ?? 0).ToString();
 
         /// <summary>
         /// The order Int &lt; Long &lt; Double is also the order the overflow retries step through.
