@@ -141,6 +141,15 @@ public class AnimationTests
 		raw.GetSampleIndex(3f, out index, out _);
 		Assert.Equal(1, index);
 		Assert.Equal(1f, raw.Sample(3f));
+
+		// Integer frames beyond float precision come back exactly.
+		var ints = animation.AddTrack<RawIntAnimationTrack>();
+		ints.AppendFrame(16_777_217);
+		ints.AppendFrame(16_777_219);
+		Assert.Equal(16_777_217, ints.Sample(0f));
+		var longs = animation.AddTrack<RawLongAnimationTrack>();
+		longs.AppendFrame(16_777_217L);
+		Assert.Equal(16_777_217L, longs.Sample(0f));
 	}
 
 	[Fact]

@@ -60,7 +60,7 @@ namespace BaseX
             int a = this.frames[frame];
             int b = this.frames[MathX.Min(frame + 1, FrameCount - 1)];
             // Truncates toward zero like the short track, so 7 and 8 at amount 0.5 return 7.
-            return (int)(a * (1f - amount) + b * amount);
+            return (int)(a * (1.0 - amount) + b * (double)amount);
         }
 
         protected override void EncodeElements(BinaryWriter bw)
@@ -94,7 +94,7 @@ namespace BaseX
             GetSampleIndex(position, out var frame, out var amount);
             long a = this.frames[frame];
             long b = this.frames[MathX.Min(frame + 1, FrameCount - 1)];
-            return (long)(a * (1f - amount) + b * amount);
+            return (long)(a * (1.0 - amount) + b * (double)amount);
         }
 
         protected override void EncodeElements(BinaryWriter bw)
