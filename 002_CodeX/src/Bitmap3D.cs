@@ -238,7 +238,7 @@ namespace CodeX
 				{
 					Parallel.For(0, Size.y, delegate(int y)
 					{
-						for (int i = 0; i < slices.GetSlice(z).Size.x; i++)
+						for (int i = 0; i < Math.Min(slices.GetSlice(z).Size.x, Size.x); i++)
 						{
 							SetPixel(i, y, z, Extensions.GetPixelAutoConvert(Bitmap2DExtensions.GetPixel(slices.GetSlice(z), i, y)));
 						}
