@@ -23,9 +23,8 @@ namespace CodeX
 			using QRCodeGenerator generator = new QRCodeGenerator();
 			using QRCodeData qrData = generator.CreateQrCode(payload, eccLevel);
 			int count = qrData.ModuleMatrix.Count;
-			// A bitmap is reused if either side matches the module count, so a non-square one can
-			// still be kept.
-			if (bitmap == null || (bitmap.Size.x != count && bitmap.Size.y != count))
+			// A bitmap is reused only if both sides match the module count.
+			if (bitmap == null || bitmap.Size.x != count || bitmap.Size.y != count)
 			{
 				bitmap = new Bitmap2D(count, count, format, mipmaps: false);
 			}
