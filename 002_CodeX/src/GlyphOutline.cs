@@ -144,9 +144,9 @@ namespace CodeX
 			{
 				throw new Exception("This atlas doesn't allow packing");
 			}
-			// The whole list is checked, including entries before the offset. On a resumed call,
-			// any glyphs already packed from the list therefore cause this exception.
-			if (glyphs.Any((GlyphPackData g) => _glyphs.ContainsKey(g.glyphId)))
+			// Only entries from the offset onward are checked, so on a resumed call the glyphs
+			// already packed from the list before the offset are accepted.
+			if (glyphs.Skip(offset).Any((GlyphPackData g) => _glyphs.ContainsKey(g.glyphId)))
 			{
 				throw new Exception("Some of the glyphs are already packed into this atlas!");
 			}
