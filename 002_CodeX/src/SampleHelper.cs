@@ -241,11 +241,13 @@ namespace CodeX
             {
                 // The whole part of the position is folded into the slice, which leaves it within
                 // [0, 1) or negative.
+                int slicedOffset = 0;
                 if (sourcePosition >= 1)
                 {
                     var offset = (int)sourcePosition;
                     source = source.Slice(offset);
                     sourcePosition -= offset;
+                    slicedOffset = offset;
                 }
                 int written = 0;
 
@@ -347,6 +349,7 @@ namespace CodeX
                 // The next call bridges from this sample. sourcePosition is left past the end of
                 // this block, and the next call slices or bridges relative to it.
                 lastSample = source[source.Length - 1];
+                sourcePosition += slicedOffset;
                 return target.Length + written;
             }
         }
