@@ -249,7 +249,7 @@ public class ShaderMetadata : IAssetMetadata
 		// every mandatory group contributes a bit.
 		foreach (List<string> variantGroup in VariantGroups)
 		{
-			if (!(variantGroup[0] == "_") && !variantGroup.Any((string k) => keywords.Contains(k)))
+			if (!variantGroup.Contains("_") && !variantGroup.Any((string k) => keywords.Contains(k)))
 			{
 				int keywordIndex2 = GetKeywordIndex(variantGroup[0]);
 				num |= (uint)(1 << keywordIndex2);
