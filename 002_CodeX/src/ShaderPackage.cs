@@ -153,8 +153,8 @@ namespace CodeX
             {
                 var data = new byte[entry.Length];
                 // A single Read call may return fewer bytes than requested from a deflate stream,
-                // and its return value is not checked.
-                stream.Read(data, 0, data.Length);
+                // so reading repeats until the buffer is full or the stream ends.
+                stream.ReadAtLeast(data, data.Length, throwOnEndOfStream: false);
                 return data;
             }
         }
