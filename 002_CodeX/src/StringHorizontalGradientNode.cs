@@ -13,12 +13,12 @@ public class StringHorizontalGradientNode : StringContainerNode
 	private List<color> colors;
 
 	/// <summary>
-	/// Position 0..1 maps across Count steps; e.g. with 3 colours, 0.5 gives 1.5, so halfway
+	/// Position 0..1 maps across Count-1 steps; e.g. with 3 colours, 0.75 gives 1.5, so halfway
 	/// between colours 1 and 2. At 1.0 the last colour is used.
 	/// </summary>
 	public color Sample(float normalizedPosition)
 	{
-		float num = (float)colors.Count * normalizedPosition;
+		float num = (float)(colors.Count - 1) * normalizedPosition;
 		int i = MathX.Clamp((int)num, 0, colors.Count - 1);
 		int num2 = MathX.Min(i + 1, colors.Count - 1);
 		float factor = num - (float)i;
