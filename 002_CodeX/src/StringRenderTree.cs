@@ -588,8 +588,8 @@ namespace CodeX
 					if (IsTag(tag, "sub")) return new StringScriptModeNode(TextScriptMode.Subscript, startIndex, parent);
 					if (IsTag(tag, "sup")) return new StringScriptModeNode(TextScriptMode.Superscript, startIndex, parent);
 					if (IsTag(tag, "lowercase")) return new StringCapitalizationNode(CapitalizationMode.Lowercase, startIndex, parent);
-					if (IsTag(tag, "uppercase")) return new StringCapitalizationNode(CapitalizationMode.Uppercase, startIndex, parent);
-					if (IsTag(tag, "smallcaps") || IsTag(tag, "allcaps")) return new StringCapitalizationNode(CapitalizationMode.SmallCaps, startIndex, parent);
+					if (IsTag(tag, "uppercase") || IsTag(tag, "allcaps")) return new StringCapitalizationNode(CapitalizationMode.Uppercase, startIndex, parent);
+					if (IsTag(tag, "smallcaps")) return new StringCapitalizationNode(CapitalizationMode.SmallCaps, startIndex, parent);
 				}
 
 				if (IsTag(tag, "closeallblock"))
