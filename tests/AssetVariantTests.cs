@@ -160,11 +160,13 @@ public class AssetVariantTests
 			Available(TextureCompression.BC1_Crunched, 128, 64, true),
 			Available(TextureCompression.RawRGBA, 128, 64, true),
 		};
-		// The LZMA form of the crunched request scores higher, and the later level keeps the first level's compression.
+		// The LZMA form of the crunched request scores higher; a later level takes the best compression available.
 		var best = request.GetBestAlternateChain(available);
 		Assert.Equal(new[] { available[1], available[2] }, best);
 		Assert.Equal(new[] { available[0], available[3] }, request.GetBestAlternateChain(available, d => d.TextureCompression == TextureCompression.BC1_Crunched));
 		available.RemoveAt(2);
+		available.RemoveAt(2);
+		Assert.Equal(new[] { available[1], available[2] }, request.GetBestAlternateChain(available));
 		available.RemoveAt(2);
 		Assert.Null(request.GetBestAlternateChain(available));
 	}
@@ -181,5 +183,7 @@ public class AssetVariantTests
 		Assert.NotEqual(newer, older);
 		Assert.True(newer.Equals(older, VersionComparison.AllowNewer));
 		Assert.False(older.Equals(newer, VersionComparison.AllowNewer));
+		// Originals are equal whatever their version, so a hash set keeps one.
+		Assert.Single(new HashSet<Texture2DVariantDescriptor> { new() { VariantVersion = 1 }, new() { VariantVersion = 2 } });
 	}
 }

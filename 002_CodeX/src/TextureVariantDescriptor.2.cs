@@ -163,14 +163,10 @@ namespace CodeX
 				return null;
 			}
 
-			// All later levels are pinned to the compression picked for the first level, so the
-			// whole chain keeps one encoding.
-			var cloudCompression = cloudChain[0].TextureCompression;
-
 			// Other mips will find the best available compression to avoid stalling when generating higher mips
 			for (int i = 1; i < cloudChain.Count; i++)
 			{
-				cloudChain[i] = cloudChain[i].GetBestAlternateDescriptor(availableDescriptors, cloudCompression, variantFilter);
+				cloudChain[i] = cloudChain[i].GetBestAlternateDescriptor(availableDescriptors, null, variantFilter);
 				if (cloudChain[i] == null)
 				{
 					return null;
@@ -266,13 +262,14 @@ namespace CodeX
 		}
 
 		/// <summary>
-		/// Hashes version exactly, so descriptors that are equal only under a looser
+		/// Hashes version exactly for non-original descriptors, so descriptors that are equal only under a looser
 		/// VersionComparison may hash differently.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 546537952;
 			hash = hash * -1521134295 + OriginalAsset.GetHashCode();
+			if (OriginalAsset) return hash;
 			hash = hash * -1521134295 + VariantVersion.GetHashCode();
 			hash = hash * -1521134295 + TextureCompression.GetHashCode();
 			hash = hash * -1521134295 + CompressionQuality.GetHashCode();
