@@ -129,17 +129,16 @@ namespace CodeX
 				WriteHeader();
 			}
 			processingState.WriteData(data, samples, 0);
-			// Only one packet is taken per call. Any others stay in the processing state until a
-			// later call or Finish.
-			if (!processingState.PacketOut(out var op))
+			// Every packet that is ready is taken on each call, so audio is streamed as it is
+			// encoded.
+			while (processingState.PacketOut(out var op))
 			{
-				return;
-			}
-			oggStream.PacketIn(op);
-			while (oggStream.PageOut(out var og, false))
-			{
-				outStream.Write(og.Header, 0, og.Header.Length);
-				outStream.Write(og.Body, 0, og.Body.Length);
+				oggStream.PacketIn(op);
+				while (oggStream.PageOut(out var og, false))
+				{
+					outStream.Write(og.Header, 0, og.Header.Length);
+					outStream.Write(og.Body, 0, og.Body.Length);
+				}
 			}
 		}
 
