@@ -71,14 +71,22 @@ namespace CodeX
                 {
                     Triangle triangle = triangles.GetTriangle(i);
                     // OBJ indices start at 1, so vertex 0 is written as 1.
-                    writer.WriteLine(string.Format("f {0} {1} {2}",
-                        triangle.Vertex0IndexUnsafe + 1,
-                        triangle.Vertex1IndexUnsafe + 1,
-                        triangle.Vertex2IndexUnsafe + 1));
+                    writer.WriteLine("f " +
+                        FaceVertex(triangle.Vertex0IndexUnsafe, meshx.HasUV0s, meshx.HasNormals) + " " +
+                        FaceVertex(triangle.Vertex1IndexUnsafe, meshx.HasUV0s, meshx.HasNormals) + " " +
+                        FaceVertex(triangle.Vertex2IndexUnsafe, meshx.HasUV0s, meshx.HasNormals));
                 }
             }
 
             writer.Flush();
+        }
+
+        private static string FaceVertex(int index, bool hasUV, bool hasNormal)
+        {
+            string n = (index + 1).ToString(CultureInfo.InvariantCulture);
+            if (hasNormal)
+                return hasUV ? n + "/" + n + "/" + n : n + "//" + n;
+            return hasUV ? n + "/" + n : n;
         }
     }
 }
