@@ -82,8 +82,8 @@ namespace CodeX
 			{
 				case RawBitmapEncoding.Uncompressed:
 					// The payload holds all mip levels back to back, so it fills the whole RawData
-					// array in one read.
-					stream.Read(bmp.RawData, 0, bmp.RawData.Length);
+					// array; reading repeats until it is full or the stream ends.
+					stream.ReadAtLeast(bmp.RawData, bmp.RawData.Length, throwOnEndOfStream: false);
 					break;
 				case RawBitmapEncoding.LZMA:
 					// Decompression writes straight into the bitmap's own buffer. The stream is

@@ -302,7 +302,7 @@ namespace CodeX
 			switch (rawBitmapEncoding)
 			{
 			case RawBitmapEncoding.Uncompressed:
-				stream.Read(bitmapCube.RawData, 0, bitmapCube.RawData.Length);
+				stream.ReadAtLeast(bitmapCube.RawData, bitmapCube.RawData.Length, throwOnEndOfStream: false);
 				break;
 			case RawBitmapEncoding.LZMA:
 			{
