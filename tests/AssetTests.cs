@@ -85,6 +85,9 @@ public class AssetTests
 		Assert.Equal(0b011u, meta.GetVariantIndex(new List<string> { "A", "B", "UNKNOWN" }));
 		Assert.True(meta.IsValidIndex(7));
 		Assert.False(meta.IsValidIndex(8));
+		// A group whose "_" option is not first is optional too.
+		var optionalLast = new ShaderMetadata("o", null, new List<List<string>> { new() { "A", "_" } }, null);
+		Assert.Equal(0u, optionalLast.GetVariantIndex(new List<string>()));
 
 		// A keyword already picked in an earlier group is skipped in a later one.
 		var repeated = new ShaderMetadata("o", null, new List<List<string>> { new() { "A", "B" }, new() { "A", "C" } }, null);

@@ -205,6 +205,13 @@ public class AudioTests
 
 		// Rate 0 is silence reported as read.
 		Assert.Equal(new float[3], Read(clip, 3, 5, 0));
+
+		// Resampling from past the first frame leaves the position within the same source.
+		var ramp = Floats(10, i => i).Select(f => (MonoSample)f).ToArray();
+		double position = 1.5;
+		MonoSample last = default;
+		Assert.Equal(2, ramp.AsSpan().CopySamples(new MonoSample[2].AsSpan(), ref position, ref last, 2.5));
+		Assert.Equal(6.5, position, 6);
 	}
 
 	[Fact]

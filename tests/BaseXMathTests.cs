@@ -104,6 +104,9 @@ public class BaseXMathTests
 
 		Number n = 7;
 		Assert.Equal((Number)3.5, n / (Number)2.0);
+		// A default Number reads as Int 0, and equal values of other types hash alike.
+		Assert.Equal("0", default(Number).ToString());
+		Assert.Single(new HashSet<Number> { 2, 2.0 });
 		Assert.Equal("0101", 5UL.BitsToString(4));
 	}
 

@@ -171,6 +171,10 @@ public class BitmapTests
 		for (int y = 0; y < bitmap.Size.y; y++)
 			for (int x = 0; x < bitmap.Size.x; x++)
 				Assert.Equal(data.ModuleMatrix[y][x] ? color.Black : color.White, bitmap.GetPixel(x, y));
+		// A bitmap that fits one side only is replaced.
+		var narrow = new Bitmap2D(bitmap.Size.x, 5, TextureFormat.RGBA32, false);
+		BitmapQRCodeGenerator.Generate(ref narrow, "https://example.com/codex");
+		Assert.Equal(bitmap.RawData, narrow.RawData);
 	}
 
 	// Rule: Repeat sampling wraps at the size: the last column is itself, and past it blends into column 0; one pixel wide works.

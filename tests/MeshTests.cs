@@ -140,6 +140,8 @@ public class MeshTests
 		try
 		{
 			mesh.ExportAsOBJ(file);
+			// Faces name each vertex's texture coordinate and normal too.
+			Assert.All(File.ReadLines(file).Where(l => l.StartsWith("f ")), l => Assert.Matches(@"^f (\d+)/\1/\1 (\d+)/\2/\2 (\d+)/\3/\3$", l));
 			var read = new MeshX(file);
 			Assert.Equal(mesh.VertexCount, read.VertexCount);
 			Assert.Equal(mesh.RawPositions.Take(mesh.VertexCount), read.RawPositions.Take(read.VertexCount));

@@ -213,6 +213,16 @@ public class TextTests
 		Assert.Equal(yItalics, f.italics);
 	}
 
+	// allcaps is full uppercase; a two-colour gradient is blended across the whole width.
+	[Fact]
+	public void CapitalizationAndGradientTags()
+	{
+		StringRenderTree caps = Layout("B<allcaps>b");
+		Assert.Equal(caps.GetRenderGlyph(0).rect.height, caps.GetRenderGlyph(GlyphAt(caps, 10)).rect.height, 3);
+		var gradient = (StringHorizontalGradientNode)SegmentOf(Layout("<gradient=#000000,#ffffff>x"), 0).Parent;
+		Assert.Equal(new color(0.5f, 0.5f, 0.5f, 1f), gradient.Sample(0.5f));
+	}
+
 	[Fact]
 	public void SanitizedTextShowsItsTags()
 	{
@@ -301,6 +311,12 @@ public class TextTests
 		Assert.Equal(0, small.Pack(tooMany));
 		Assert.False(small.HasGlyphData(3));
 		Assert.Equal(0, small.Pack(tooMany, 0, allowPartialPack: true));
+		// Packing resumes at the offset past glyphs already packed from the list.
+		var resumed = new GlyphAtlas(font, GlyphRenderMethod.Raster, 0, 0, 16);
+		var list = new List<GlyphPackData> { new GlyphPackData(1, new float2(4f, 4f)) };
+		resumed.Pack(list);
+		list.Add(new GlyphPackData(3, new float2(4f, 4f)));
+		Assert.Equal(2, resumed.Pack(list, 1));
 
 		small.AllocateBitmap();
 		font.RenderGlyphRaster(2, small.Atlas, rotated.region, true);
