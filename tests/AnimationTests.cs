@@ -15,7 +15,7 @@ public class AnimationTests
 		return stream.ToArray();
 	}
 
-	// Job 4: raw, discrete and curve tracks filled, sampled between frames, encoded and decoded.
+	// Raw, discrete and curve tracks filled, sampled between frames, encoded and decoded.
 	[Fact]
 	public void TracksSampleAndRoundTrip()
 	{
@@ -79,7 +79,7 @@ public class AnimationTests
 		Assert.Equal(new float3(15.5f, 2f, 2f), ((CurveFloat3AnimationTrack)copy.Tracks[3]).Sample(0.5f));
 	}
 
-	// Job 6: vector, matrix and IntRect binary helpers, and the IntRect data-tree save/load.
+	// Vector, matrix and IntRect binary helpers, and the IntRect data-tree save/load.
 	[Fact]
 	public void BinaryHelpersRoundTrip()
 	{

@@ -28,7 +28,7 @@ public class AssetTests
 		return package;
 	}
 
-	// Job 25: a shader package created from source, sources and variants written and read back, metadata enumerating the variants.
+	// A shader package created from source, sources and variants written and read back, metadata enumerating the variants.
 	[Fact]
 	public void ShaderPackageRoundTrip()
 	{
@@ -57,7 +57,7 @@ public class AssetTests
 		Assert.Null(package.ReadVariant(ShaderTargetPlatform.LinuxOpenGL.PackageName(), 9));
 	}
 
-	// Job 14 (shader part): metadata computed for a shader package, and copied.
+	// Metadata computed for a shader package, and copied.
 	[Fact]
 	public void ShaderMetadataGeneratedAndCopied()
 	{

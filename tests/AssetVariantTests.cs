@@ -20,7 +20,7 @@ public class AssetVariantTests
 		return bitmap;
 	}
 
-	// Job 13: texture variants of an image for a descriptor made from its identifier.
+	// Texture variants of an image for a descriptor made from its identifier.
 	[Fact]
 	public void TextureVariantsOfImage()
 	{
@@ -48,7 +48,7 @@ public class AssetVariantTests
 		Assert.False(new Texture2DVariantDescriptor(TextureCompression.BC1_LZMA, 100, 512, 128, false, Filtering.Bilinear).IsValidCloudVariant(meta));
 	}
 
-	// Job 13: cubemap variants of a cubemap image.
+	// Cubemap variants of a cubemap image.
 	[Fact]
 	public void CubemapVariantsOfImage()
 	{
@@ -71,7 +71,7 @@ public class AssetVariantTests
 		Assert.Equal("compression=BC3_LZMA&quality=100&size=32&mips=True", results[0].identifier);
 	}
 
-	// Job 13: a shader variant out of a shader package.
+	// A shader variant out of a shader package.
 	[Fact]
 	public void ShaderVariantOfPackage()
 	{
@@ -92,7 +92,7 @@ public class AssetVariantTests
 		Assert.False(new ShaderVariantDescriptor(2, ShaderTargetPlatform.LinuxOpenGL).IsValidCloudVariant(meta));
 	}
 
-	// Job 13 (mesh part): a convex-hull and a mesh-collider variant of a mesh file, each read back.
+	// A convex-hull and a mesh-collider variant of a mesh file, each read back.
 	[Fact]
 	public void MeshVariantsOfMeshFile()
 	{

@@ -30,7 +30,7 @@ public class AudioTests
 		return Array.ConvertAll(target.AsSpan(0, read).ToArray(), s => (float)s);
 	}
 
-	// Job 18: a sine clip made from samples, encoded to WAV, Ogg Vorbis and FLAC and decoded back,
+	// A sine clip made from samples, encoded to WAV, Ogg Vorbis and FLAC and decoded back,
 	// read with resampling, then trimmed, faded, normalized and volume-adjusted.
 	[Fact]
 	public void EncodeDecodeReadAndProcess()

@@ -13,7 +13,7 @@ public class BaseXMathTests
 		Assert.True((expected - actual).Magnitude < 1e-5f, $"{expected} != {actual}");
 	}
 
-	// Job 1: vector, matrix and quaternion arithmetic with MathX.
+	// Vector, matrix and quaternion arithmetic with MathX.
 	[Fact]
 	public void VectorMatrixQuaternionArithmetic()
 	{
@@ -59,7 +59,7 @@ public class BaseXMathTests
 		Assert.True(MathX.Approximately(e, new double3(20.0, 30.0, 40.0), 1e-6), e.ToString());
 	}
 
-	// Job 2: colour edits and profile conversion.
+	// Colour edits and profile conversion.
 	[Fact]
 	public void ColorHsvHexAndProfileConversion()
 	{
@@ -82,7 +82,7 @@ public class BaseXMathTests
 		Assert.Equal(linear.r / 2f, mixed.LinearColor.r, 5);
 	}
 
-	// Job 3: parse and format of values.
+	// Parse and format of values.
 	[Fact]
 	public void ParseAndFormatValues()
 	{
@@ -110,7 +110,7 @@ public class BaseXMathTests
 		Assert.Equal("0101", 5UL.BitsToString(4));
 	}
 
-	// Job 7: pooled and concurrent collections.
+	// Pooled and concurrent collections.
 	[Fact]
 	public void PooledAndConcurrentCollections()
 	{
@@ -146,7 +146,7 @@ public class BaseXMathTests
 		Assert.Equal(1, counter.Count);
 	}
 
-	// Job 6 (in part): delta-coded sequences.
+	// Delta-coded sequences.
 	[Fact]
 	public void DeltaCodedSequenceRoundTrips()
 	{

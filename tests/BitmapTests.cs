@@ -19,7 +19,7 @@ public class BitmapTests
 		return bitmap;
 	}
 
-	// Job 8: a bitmap made from pixels, raw save/load (uncompressed and LZMA), conversion, mipmaps.
+	// A bitmap made from pixels, raw save/load (uncompressed and LZMA), conversion, mipmaps.
 	[Fact]
 	public void Bitmap2DRawConvertMipmaps()
 	{
@@ -50,7 +50,7 @@ public class BitmapTests
 		Assert.Equal(new int2(2, 1), bitmap.GetRescaled(2, 1).Size);
 	}
 
-	// Job 8: image files through the FreeImage replacement.
+	// Image files through the FreeImage replacement.
 	[Fact]
 	public void Bitmap2DImageFiles()
 	{
@@ -93,7 +93,7 @@ public class BitmapTests
 		Assert.Equal(4.5f, exrLoaded.GetPixel(6, 3).r);
 	}
 
-	// Job 9: a 3D bitmap saved and loaded; a .cube LUT decoded.
+	// A 3D bitmap saved and loaded; a .cube LUT decoded.
 	[Fact]
 	public void Bitmap3DAndCubeLut()
 	{
@@ -114,7 +114,7 @@ public class BitmapTests
 		Assert.Null(VolumeDecoder.DecodeCube(new MemoryStream(System.Text.Encoding.ASCII.GetBytes("LUT_1D_SIZE 4\n"))));
 	}
 
-	// Job 10: a cube bitmap saved and loaded.
+	// A cube bitmap saved and loaded.
 	[Fact]
 	public void BitmapCubeSaveLoad()
 	{
@@ -133,7 +133,7 @@ public class BitmapTests
 		Assert.Equal(0.6f, face3.GetPixel(3, 1).r, 3);
 	}
 
-	// Job 11: block compression to BC1 and BC7; unsupported targets; crunch.
+	// Block compression to BC1 and BC7; unsupported targets; crunch.
 	[Fact]
 	public void BlockCompression()
 	{
@@ -161,7 +161,7 @@ public class BitmapTests
 		Assert.False(File.Exists(crn));
 	}
 
-	// Job 12: a QR code bitmap matching QRCoder's module matrix.
+	// A QR code bitmap matching QRCoder's module matrix.
 	[Fact]
 	public void QRCodeBitmap()
 	{

@@ -79,7 +79,7 @@ public class GeometryTests
 		return leaves;
 	}
 
-	// Job 21: hull of a cube with inner points (and a NaN vertex, dropped) is its 8 corners and 6 faces;
+	// Hull of a cube with inner points (and a NaN vertex, dropped) is its 8 corners and 6 faces;
 	// it survives the LZ4 and LZMA round trips, and so does the hull of an empty mesh.
 	[Theory]
 	[InlineData(MeshCompression.LZ4)]
@@ -124,7 +124,7 @@ public class GeometryTests
 		Assert.Equal((0, 0), (data.convexHull.Points.Length, data.convexHull.FaceVertexIndices.Length));
 	}
 
-	// Job 21: the collider tree holds every triangle once inside its bounds (twice as many dual-sided),
+	// The collider tree holds every triangle once inside its bounds (twice as many dual-sided),
 	// survives the round trip, and is refused for a mesh with fewer triangles.
 	[Theory]
 	[InlineData(MeshCompression.LZ4)]
@@ -153,7 +153,7 @@ public class GeometryTests
 		Assert.Throws<InvalidDataException>(() => BepuMeshHelper.DeserializeMeshCollider(smaller, false, compression, new MemoryStream(bytes), pool, null, null, out _));
 	}
 
-	// Job 22: two separate cubes come back from the vhacd stand-in's .wrl as two 8-point, 12-triangle hulls.
+	// Two separate cubes come back from the vhacd stand-in's .wrl as two 8-point, 12-triangle hulls.
 	[Fact]
 	public void VHACDDecomposesIntoHulls()
 	{
@@ -202,7 +202,7 @@ public class GeometryTests
 		return stream.ToArray();
 	}
 
-	// Job 20: LAS (scaled, offset, 16-bit RGB) and PTS decode to points with colours; LAZ is refused.
+	// LAS (scaled, offset, 16-bit RGB) and PTS decode to points with colours; LAZ is refused.
 	[Fact]
 	public void PointCloudsDecode()
 	{
@@ -231,7 +231,7 @@ public class GeometryTests
 		Directory.Delete(dir, true);
 	}
 
-	// Job 23: .step goes through FreeCADCmd to an OBJ, .blend through Blender to a glTF binary, others give null.
+	// .step goes through FreeCADCmd to an OBJ, .blend through Blender to a glTF binary, others give null.
 	// The "C:\Program Files" folder goes again afterwards: MSBuild globs of the root project can't walk it.
 	[Fact]
 	public void ModelPreimportRunsTools()

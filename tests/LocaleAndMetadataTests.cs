@@ -12,7 +12,7 @@ public class LocaleAndMetadataTests
 {
 	private static readonly string Dir = Directory.CreateTempSubdirectory("localemeta").FullName;
 
-	// Job 24: a locale file loaded over another, messages formatted with the rules of their own locale.
+	// A locale file loaded over another, messages formatted with the rules of their own locale.
 	[Fact]
 	public async Task LocaleLoadedAdditivelyAndFormatted()
 	{
@@ -40,7 +40,7 @@ public class LocaleAndMetadataTests
 		Assert.Equal("pt", LocaleResource.GetMainLanguage("pt-BR"));
 	}
 
-	// Job 14 (mesh part): metadata computed for a mesh file, then kept through JSON and CopyFrom.
+	// Metadata computed for a mesh file, then kept through JSON and CopyFrom.
 	[Fact]
 	public void MeshMetadataComputed()
 	{
@@ -97,7 +97,7 @@ public class LocaleAndMetadataTests
 		Assert.Equal((1, 1, new BaseX.float3(0, 0, 0)), (meta.SubmeshMetadata[1].indicesPerElement, meta.SubmeshMetadata[1].elementCount, meta.SubmeshMetadata[1].bounds.max));
 	}
 
-	// Job 14 (image part): metadata computed for an image file and for a cubemap.
+	// Metadata computed for an image file and for a cubemap.
 	[Fact]
 	public void ImageMetadataComputed()
 	{

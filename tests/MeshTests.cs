@@ -16,7 +16,7 @@ public class MeshTests
 
 	private static int[] Indices(TriangleSubmesh submesh) => submesh.RawIndicies.Take(submesh.Count * 3).ToArray();
 
-	// Job 5: each shape builds the counts and positions its parameters imply, and follows a change.
+	// Each shape builds the counts and positions its parameters imply, and follows a change.
 	[Fact]
 	public void ProceduralShapesBuildAndUpdate()
 	{
@@ -125,7 +125,7 @@ public class MeshTests
 		Assert.All(Enumerable.Range(0, tube.AllVertices.Count), i => Assert.InRange(tube.AllVertices[i].Position.x, 10f, 11f));
 	}
 
-	// Job 19: an exported OBJ reads back with the same data.
+	// An exported OBJ reads back with the same data.
 	[Fact]
 	public void ObjExportReadsBack()
 	{

@@ -47,7 +47,7 @@ public class TextTests
 	private static float LineLeft(StringRenderTree tree, int line)
 		=> tree.GetRenderGlyph(tree.GetLine(line).StartIndex).rect.xmin + tree.GetLine(line).Position.x;
 
-	// Job 15: a TrueType font's metrics, kerning and outline; a sprite font with a DejaVu fallback.
+	// A TrueType font's metrics, kerning and outline; a sprite font with a DejaVu fallback.
 	[Fact]
 	public void FontMetricsKerningOutlineSpritesAndFallback()
 	{
@@ -89,7 +89,7 @@ public class TextTests
 		Assert.Same(spriteFont, none);
 	}
 
-	// Job 16: tags parsed into nodes, shaped and laid out into lines.
+	// Tags parsed into nodes, shaped and laid out into lines.
 	[Fact]
 	public void RichTextParsedAndLaidOut()
 	{
@@ -138,7 +138,7 @@ public class TextTests
 		Assert.Equal(0f, tree.GetLine(0).Position.y + tree.GetLine(0).Ascender, 3);
 	}
 
-	// Job 17: glyphs packed into atlases, a sprite rendered into one, the mesh of a laid-out text.
+	// Glyphs packed into atlases, a sprite rendered into one, the mesh of a laid-out text.
 	[Fact]
 	public void GlyphAtlasPackingAndTextMesh()
 	{
