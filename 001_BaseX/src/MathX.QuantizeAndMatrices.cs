@@ -112,7 +112,7 @@ namespace BaseX
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float Distance(float a, float b)
         {
-            return (float)Abs(a - b);
+            return Abs(a - b);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -128,7 +128,7 @@ namespace BaseX
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static double Distance(double a, double b)
         {
-            return (double)Abs(a - b);
+            return Abs(a - b);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -197,10 +197,10 @@ namespace BaseX
             // Each kept component of a unit quaternion lies in [-1, 1], so Asin maps it into
             // [-pi/2, pi/2], the range used here. Quantizing the angle rather than the raw value
             // spreads the steps differently across the range.
-            uint3 quantized = Quantize(Asin(in xyz), -(float)Math.PI / 2f, (float)Math.PI / 2f, bits);
+            uint3 quantized = Quantize(Asin(in xyz), -HALF_PI, HALF_PI, bits);
             // The tag word holds the dropped component's index in bits 0-1 and its sign in bit 2.
             // For example, a dropped negative w gives (1 << 2) | 3 = 7.
-            return new uint4(in quantized, (uint)((((negative ? 1u : 0u) << 2) | (uint)largestIndex)));
+            return new uint4(in quantized, ((negative ? 1u : 0u) << 2) | (uint)largestIndex);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace BaseX
         public static floatQ DequantizeQuaternion(in uint4 value, int bits)
         {
             uint3 quantized = value.xyz;
-            float3 xyz = Dequantize(in quantized, -(float)Math.PI / 2f, (float)Math.PI / 2f, bits);
+            float3 xyz = Dequantize(in quantized, -HALF_PI, HALF_PI, bits);
             // Sin undoes the Asin applied during encoding, which brings the three stored
             // components back to [-1, 1].
             xyz = Sin(in xyz);
@@ -277,8 +277,8 @@ namespace BaseX
                     negative = false;
                     break;
             }
-            uint3 quantized = Quantize(Asin(in xyz), -1.5707963705062866, 1.5707963705062866, bits);
-            return new uint4(in quantized, (uint)((((negative ? 1u : 0u) << 2) | (uint)largestIndex)));
+            uint3 quantized = Quantize(Asin(in xyz), -HALF_PI, HALF_PI, bits);
+            return new uint4(in quantized, ((negative ? 1u : 0u) << 2) | (uint)largestIndex);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace BaseX
         public static doubleQ DequantizeQuaternionDouble(in uint4 value, int bits)
         {
             uint3 quantized = value.xyz;
-            float3 xyz = Dequantize(in quantized, -(float)Math.PI / 2f, (float)Math.PI / 2f, bits);
+            float3 xyz = Dequantize(in quantized, -HALF_PI, HALF_PI, bits);
             xyz = Sin(in xyz);
             float missing = Sqrt(Max(0f, 1f - xyz.SqrMagnitude)) * (((value.w & 4) == 0) ? 1 : (-1));
             switch (value.w & 3)
@@ -441,7 +441,7 @@ namespace BaseX
         /// </summary>
         public static float2 PointOnCircle(float normalizedPosition)
         {
-            float angle = normalizedPosition * (float)Math.PI * 2f;
+            float angle = normalizedPosition * PI * 2f;
             return new float2(Sin(angle), Cos(0f - angle));
         }
 
