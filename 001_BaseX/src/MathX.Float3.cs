@@ -285,13 +285,13 @@ namespace BaseX
         {
             // Only direction matters here, so both inputs are normalized before the dot product;
             // their lengths never affect the angle.
-            float3 v1 = a.Normalized;
-            float3 v2 = b.Normalized;
+            float3 unitA = a.Normalized;
+            float3 unitB = b.Normalized;
             // Normalization rounding can push the dot product of two unit vectors slightly past 1
             // or -1, where arc cosine has no real result; clamping keeps parallel and opposite
             // directions at 0 and pi instead of NaN.
-            float num = Clamp(Dot(in v1, in v2), -1f, 1f);
-            return Acos(num);
+            float cosine = Clamp(Dot(in unitA, in unitB), -1f, 1f);
+            return Acos(cosine);
         }
 
         /// <summary>
