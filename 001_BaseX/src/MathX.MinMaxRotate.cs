@@ -80,7 +80,7 @@ namespace BaseX
 		/// Same angle as AngleRad, converted to degrees, so π/2 radians comes out at about 90.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double Angle(in double4 a, in double4 b) => AngleRad(a, b) * 57.295780181884766;
+		public static double Angle(in double4 a, in double4 b) => AngleRad(a, b) * Rad2Deg;
 
 		/// <summary>
 		/// Keeps only the component with the largest magnitude, replaced by its Sign; the others

@@ -88,7 +88,7 @@ namespace BaseX
         /// <summary>
         /// Angle in degrees between 0 and 180
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)] public static double Angle(in double3 a, in double3 b) => AngleRad(a, b) * 57.29578f;
+        [MethodImpl(MethodImplOptions.AggressiveInlining)] public static double Angle(in double3 a, in double3 b) => AngleRad(a, b) * Rad2Deg;
 
         /// <summary>
         /// Snaps v to the unit axis of its largest absolute component and keeps that component's
