@@ -60,15 +60,15 @@ public class GlyphOutline : IEnumerable<GlyphContour>
 	public void FixArtifacts()
 	{
 		// Walks backwards so RemoveAt does not shift contours still to be checked.
-		for (int num = ContourCount - 1; num >= 0; num--)
+		for (int i = ContourCount - 1; i >= 0; i--)
 		{
-			if (_contours[num].SegmentCount == 0)
+			if (_contours[i].SegmentCount == 0)
 			{
-				_contours.RemoveAt(num);
+				_contours.RemoveAt(i);
 			}
-			else if (_contours[num].SegmentCount == 1 && _contours[num].segments[0].type == GlyphSegmentType.Line)
+			else if (_contours[i].SegmentCount == 1 && _contours[i].segments[0].type == GlyphSegmentType.Line)
 			{
-				_contours.RemoveAt(num);
+				_contours.RemoveAt(i);
 			}
 		}
 	}
