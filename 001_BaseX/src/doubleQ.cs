@@ -382,7 +382,7 @@ public readonly partial struct doubleQ : IEquatable<doubleQ>, IQuaternion<double
     {
         // True only for a boxed doubleQ. A floatQ or double4 with the same numbers returns false,
         // and so does null.
-        return other is doubleQ other1 && Equals(other1);
+        return other is doubleQ q && Equals(q);
     }
 
     /// <summary>
@@ -406,11 +406,9 @@ public readonly partial struct doubleQ : IEquatable<doubleQ>, IQuaternion<double
         // Multiply-by-397 and xor combine in field order, so (1, 2, 3, 4) and (4, 3, 2, 1)
         // normally hash differently. The multiplication wraps on overflow under C#'s default
         // unchecked arithmetic.
-        var num = (this.x.GetHashCode() * 397 ^ this.y.GetHashCode()) * 397;
-        // This local named y holds z's hash. The field y is read explicitly as this.y on the line
-        // above.
-        var y = this.z.GetHashCode();
-        return (num ^ y) * 397 ^ this.w.GetHashCode();
+        var hash = (this.x.GetHashCode() * 397 ^ this.y.GetHashCode()) * 397;
+        var zHash = this.z.GetHashCode();
+        return (hash ^ zHash) * 397 ^ this.w.GetHashCode();
     }
 
     public override string ToString()
