@@ -118,10 +118,9 @@ namespace BaseX
         /// <returns></returns>
         public static colorX LerpUnclamped(in colorX a, in colorX b, float lerp)
         {
-            // num is the weight of a and num2 is the weight of b. For lerp = 0.25, the result is
+            // weightA is the weight of a and lerp is the weight of b. For lerp = 0.25, the result is
             // 75% of a plus 25% of b per channel.
-            float num = 1f - lerp;
-            float num2 = lerp;
+            float weightA = 1f - lerp;
 
             // Both colors are read in linear space before mixing, so the blend is the same
             // whatever profiles the inputs carry. The result is always tagged Linear, even when a
@@ -130,7 +129,7 @@ namespace BaseX
             color colorB = b.LinearColor;
             // Alpha is blended with the same weights as the color channels. Values of lerp outside
             // [0, 1] extrapolate, and channels may leave the [0, 1] range.
-            return new colorX(colorA.r * num + colorB.r * num2, colorA.g * num + colorB.g * num2, colorA.b * num + colorB.b * num2, colorA.a * num + colorB.a * num2, ColorProfile.Linear);
+            return new colorX(colorA.r * weightA + colorB.r * lerp, colorA.g * weightA + colorB.g * lerp, colorA.b * weightA + colorB.b * lerp, colorA.a * weightA + colorB.a * lerp, ColorProfile.Linear);
         }
 
         /// <summary>
