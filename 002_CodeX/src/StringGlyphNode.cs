@@ -96,19 +96,19 @@ public class StringGlyphNode : StringRenderGlyphSegmentNode
 	/// </summary>
 	public static StringGlyphNode Parse(ReadOnlySpan<char> parameter, int startIndex, StringContainerNode parent)
 	{
-		ReadOnlySpan<char> readOnlySpan = "index=".AsSpan();
-		int num = parameter.IndexOf(readOnlySpan, StringComparison.InvariantCultureIgnoreCase);
-		if (num >= 0 && CharSpanParser.TryParseInteger(parameter.Slice(num + readOnlySpan.Length), out var result) && result >= 0)
+		ReadOnlySpan<char> key = "index=".AsSpan();
+		int indexStart = parameter.IndexOf(key, StringComparison.InvariantCultureIgnoreCase);
+		if (indexStart >= 0 && CharSpanParser.TryParseInteger(parameter.Slice(indexStart + key.Length), out var index) && index >= 0)
 		{
-			return new StringGlyphNode((uint)result, null, startIndex, parent);
+			return new StringGlyphNode((uint)index, null, startIndex, parent);
 		}
-		readOnlySpan = "name=".AsSpan();
-		int num2 = parameter.IndexOf(readOnlySpan, StringComparison.InvariantCultureIgnoreCase);
-		if (num2 >= 0)
+		key = "name=".AsSpan();
+		int nameStart = parameter.IndexOf(key, StringComparison.InvariantCultureIgnoreCase);
+		if (nameStart >= 0)
 		{
-			ReadOnlySpan<char> readOnlySpan2 = parameter.Slice(num2 + readOnlySpan.Length);
-			readOnlySpan2 = StringNode.RemoveParameterQuotes(readOnlySpan2);
-			return new StringGlyphNode(0u, readOnlySpan2.ToString(), startIndex, parent);
+			ReadOnlySpan<char> name = parameter.Slice(nameStart + key.Length);
+			name = StringNode.RemoveParameterQuotes(name);
+			return new StringGlyphNode(0u, name.ToString(), startIndex, parent);
 		}
 		return null;
 	}
