@@ -14,42 +14,42 @@ public static class VolumeDecoder
 	public static Bitmap3D DecodeCube(Stream stream)
 	{
 		StreamReader streamReader = new StreamReader(stream);
-		int num = -1;
+		int size = -1;
 		Bitmap3D bitmap3D = null;
-		int num2 = 0;
+		int entryIndex = 0;
 		while (!streamReader.EndOfStream)
 		{
-			string text = streamReader.ReadLine().Trim();
-			if (text.StartsWith("#"))
+			string line = streamReader.ReadLine().Trim();
+			if (line.StartsWith("#"))
 			{
 				continue;
 			}
-			if (text.StartsWith("LUT_3D_SIZE"))
+			if (line.StartsWith("LUT_3D_SIZE"))
 			{
 				if (bitmap3D != null)
 				{
 					return null;
 				}
-				string[] array = text.Split(new char[1] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-				if (array.Length == 2 && int.TryParse(array[1], out num) && num >= 2 && num <= 256)
+				string[] parts = line.Split(new char[1] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length == 2 && int.TryParse(parts[1], out size) && size >= 2 && size <= 256)
 				{
-					bitmap3D = new Bitmap3D(num, num, num, TextureFormat.RGBA32, mipmaps: false);
+					bitmap3D = new Bitmap3D(size, size, size, TextureFormat.RGBA32, mipmaps: false);
 				}
 				else
 				{
 					return null;
 				}
 			}
-			else if (text.StartsWith("LUT_1D_SIZE"))
+			else if (line.StartsWith("LUT_1D_SIZE"))
 			{
 				return null;
 			}
 			// Data lines before the size line, and lines beyond size³, are dropped; red varies
 			// fastest, then green, then blue. Example: size 4, entry 21 goes to (1, 1, 1).
-			if (TryParseColor(text, out var result) && bitmap3D != null && num2 < num * num * num)
+			if (TryParseColor(line, out var entryColor) && bitmap3D != null && entryIndex < size * size * size)
 			{
-				bitmap3D.SetPixel(num2 % num, num2 / num % num, num2 / num / num, in result);
-				num2++;
+				bitmap3D.SetPixel(entryIndex % size, entryIndex / size % size, entryIndex / size / size, in entryColor);
+				entryIndex++;
 			}
 		}
 		return bitmap3D;
@@ -69,10 +69,10 @@ public static class VolumeDecoder
 	/// </summary>
 	public static bool TryParseColor(string s, out color result)
 	{
-		string[] array = s.Split(new char[1] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-		if (array.Length == 3 && float.TryParse(array[0], NumberStyles.Any, CultureInfo.InvariantCulture, out var result2) && float.TryParse(array[1], NumberStyles.Any, CultureInfo.InvariantCulture, out var result3) && float.TryParse(array[2], NumberStyles.Any, CultureInfo.InvariantCulture, out var result4))
+		string[] parts = s.Split(new char[1] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+		if (parts.Length == 3 && float.TryParse(parts[0], NumberStyles.Any, CultureInfo.InvariantCulture, out var r) && float.TryParse(parts[1], NumberStyles.Any, CultureInfo.InvariantCulture, out var g) && float.TryParse(parts[2], NumberStyles.Any, CultureInfo.InvariantCulture, out var b))
 		{
-			result = new color(result2, result3, result4, 1f);
+			result = new color(r, g, b, 1f);
 			return true;
 		}
 		result = color.Black;
