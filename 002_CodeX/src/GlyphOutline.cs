@@ -210,20 +210,20 @@ namespace CodeX
 			// 512x512. At the cap, the difference is not positive and the atlas stays unchanged.
 			if (_rootPackNode.Bounds.width > _rootPackNode.Bounds.height)
 			{
-				float num = MathX.Min(_maxAtlasSize, _rootPackNode.Bounds.height * 2f);
-				num -= _rootPackNode.Bounds.height;
-				if (!(num <= 0f))
+				float extraHeight = MathX.Min(_maxAtlasSize, _rootPackNode.Bounds.height * 2f);
+				extraHeight -= _rootPackNode.Bounds.height;
+				if (!(extraHeight <= 0f))
 				{
-					_rootPackNode = _rootPackNode.ExtendVertical(num);
+					_rootPackNode = _rootPackNode.ExtendVertical(extraHeight);
 				}
 			}
 			else
 			{
-				float num2 = MathX.Min(_maxAtlasSize, _rootPackNode.Bounds.width * 2f);
-				num2 -= _rootPackNode.Bounds.width;
-				if (!(num2 <= 0f))
+				float extraWidth = MathX.Min(_maxAtlasSize, _rootPackNode.Bounds.width * 2f);
+				extraWidth -= _rootPackNode.Bounds.width;
+				if (!(extraWidth <= 0f))
 				{
-					_rootPackNode = _rootPackNode.ExtendHorizontal(num2);
+					_rootPackNode = _rootPackNode.ExtendHorizontal(extraWidth);
 				}
 			}
 		}
