@@ -236,13 +236,13 @@ public class ShaderMetadata : IAssetMetadata
 	/// </summary>
 	public uint GetVariantIndex(List<string> keywords)
 	{
-		uint num = 0u;
+		uint variantIndex = 0u;
 		foreach (string keyword in keywords)
 		{
 			int keywordIndex = GetKeywordIndex(keyword);
 			if (keywordIndex >= 0)
 			{
-				num |= (uint)(1 << keywordIndex);
+				variantIndex |= (uint)(1 << keywordIndex);
 			}
 		}
 		// A group with no "_" option and no chosen keyword falls back to its first keyword, so
@@ -251,11 +251,11 @@ public class ShaderMetadata : IAssetMetadata
 		{
 			if (!variantGroup.Contains("_") && !variantGroup.Any((string k) => keywords.Contains(k)))
 			{
-				int keywordIndex2 = GetKeywordIndex(variantGroup[0]);
-				num |= (uint)(1 << keywordIndex2);
+				int firstKeywordIndex = GetKeywordIndex(variantGroup[0]);
+				variantIndex |= (uint)(1 << firstKeywordIndex);
 			}
 		}
-		return num;
+		return variantIndex;
 	}
 
 	public int GetKeywordIndex(string keyword)
