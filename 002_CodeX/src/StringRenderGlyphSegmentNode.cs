@@ -46,10 +46,10 @@ public abstract class StringRenderGlyphSegmentNode : StringNode
 			GlyphSegmentOffset = base.Root.GlyphLayoutLength;
 			GlyphSegmentLength = 0;
 		}
-		int num = GlyphSegmentOffset + GlyphSegmentLength;
-		base.Root.AppendGlyph(num, ref glyph);
+		int glyphIndex = GlyphSegmentOffset + GlyphSegmentLength;
+		base.Root.AppendGlyph(glyphIndex, ref glyph);
 		GlyphSegmentLength++;
-		return num;
+		return glyphIndex;
 	}
 
 	public ref RenderGlyph GetRenderGlyph(int index)
