@@ -69,32 +69,32 @@ public static partial class GlyphAtlasMeshGenerator
 	/// </summary>
 	private static void ExtractLineSegments(StringRenderTree renderTree, int startIndex, int length, List<LineSegment> lineSegments)
 	{
-		int num = -1;
+		int currentLine = -1;
 		RenderGlyph startGlyph = default(RenderGlyph);
 		RenderGlyph endGlyph = default(RenderGlyph);
 		int startGlyphIndex = -1;
 		int endGlyphIndex = -1;
 		for (int i = 0; i < length + 1; i++)
 		{
-			bool flag = i == length;
+			bool isFlushPass = i == length;
 			int index = startIndex + i;
 			RenderGlyph renderGlyph = default(RenderGlyph);
-			if (!flag)
+			if (!isFlushPass)
 			{
 				// Indices past the layout end read the last glyph instead of throwing.
 				renderGlyph = renderTree.GetRenderGlyph(MathX.Min(index, renderTree.GlyphLayoutLength - 1));
 			}
-			if (renderGlyph.line != num || flag)
+			if (renderGlyph.line != currentLine || isFlushPass)
 			{
-				if (num >= 0)
+				if (currentLine >= 0)
 				{
-					lineSegments.Add(new LineSegment(renderTree.GetLine(num), startGlyphIndex, endGlyphIndex, startGlyph, endGlyph));
+					lineSegments.Add(new LineSegment(renderTree.GetLine(currentLine), startGlyphIndex, endGlyphIndex, startGlyph, endGlyph));
 				}
-				if (!flag)
+				if (!isFlushPass)
 				{
 					startGlyph = renderGlyph;
 					startGlyphIndex = index;
-					num = renderGlyph.line;
+					currentLine = renderGlyph.line;
 				}
 			}
 			endGlyph = renderGlyph;
@@ -110,13 +110,13 @@ public static partial class GlyphAtlasMeshGenerator
 		float2 end = new float2(segment.endGlyph.pen.x + segment.line.Position.x, y);
 		// When the next glyph shares the line, the band reaches its left edge so adjacent marks
 		// leave no gap.
-		int num = segment.endGlyphIndex + 1;
-		if (num < renderTree.GlyphLayoutLength)
+		int nextGlyphIndex = segment.endGlyphIndex + 1;
+		if (nextGlyphIndex < renderTree.GlyphLayoutLength)
 		{
-			RenderGlyph renderGlyph = renderTree.GetRenderGlyph(num);
-			if (renderGlyph.line == segment.endGlyph.line)
+			RenderGlyph nextGlyph = renderTree.GetRenderGlyph(nextGlyphIndex);
+			if (nextGlyph.line == segment.endGlyph.line)
 			{
-				end = new float2(renderGlyph.rect.xmin + segment.line.Position.x, end.y);
+				end = new float2(nextGlyph.rect.xmin + segment.line.Position.x, end.y);
 			}
 		}
 		InsertLine(mesh, submesh, in origin, in end, in color, thickness, in offset);
