@@ -13,8 +13,8 @@ public static class TextureVariantGenerator
 	/// </summary>
 	public static List<ComputedVariantResult> GenerateVariants(string file, Texture2DVariantDescriptor variantDescriptor, int maxThreads = -1, VariantGeneratedHandler variantGenerated = null, Predicate<string> variantFilter = null)
 	{
-		List<ComputedVariantResult> list = new List<ComputedVariantResult>();
-		List<Texture2DVariantDescriptor> list2 = variantDescriptor.GenerateCloudChain();
+		List<ComputedVariantResult> results = new List<ComputedVariantResult>();
+		List<Texture2DVariantDescriptor> chain = variantDescriptor.GenerateCloudChain();
 		Bitmap2D bitmap2D = Bitmap2D.Load(file);
 		switch (variantDescriptor.TextureCompression)
 		{
@@ -44,51 +44,51 @@ public static class TextureVariantGenerator
 		case TextureCompression.BC3_Crunched:
 			break;
 		}
-		List<Bitmap2D> list3 = new List<Bitmap2D>();
-		foreach (Texture2DVariantDescriptor item in list2)
+		List<Bitmap2D> chainBitmaps = new List<Bitmap2D>();
+		foreach (Texture2DVariantDescriptor item in chain)
 		{
 			// Each step rescales the previous result and keepOriginal is false, so the chain must
 			// run from largest to smallest.
 			bitmap2D = bitmap2D.GetRescaled(new int2(item.Width, item.Height), item.MipMaps, keepOriginal: false, item.Filtering);
-			list3.Add(bitmap2D);
+			chainBitmaps.Add(bitmap2D);
 		}
-		for (int num = list2.Count - 1; num >= 0; num--)
+		for (int i = chain.Count - 1; i >= 0; i--)
 		{
-			Texture2DVariantDescriptor texture2DVariantDescriptor = list2[num];
-			Bitmap2D bitmap2D2 = list3[num];
-			if (variantFilter == null || variantFilter(texture2DVariantDescriptor.VariantIdentifier))
+			Texture2DVariantDescriptor stepDescriptor = chain[i];
+			Bitmap2D stepBitmap = chainBitmaps[i];
+			if (variantFilter == null || variantFilter(stepDescriptor.VariantIdentifier))
 			{
-				string text = Path.Combine(AssetVariantHelper.TempFolder ?? Path.GetTempPath(), Guid.NewGuid().ToString());
-				switch (texture2DVariantDescriptor.TextureCompression)
+				string path = Path.Combine(AssetVariantHelper.TempFolder ?? Path.GetTempPath(), Guid.NewGuid().ToString());
+				switch (stepDescriptor.TextureCompression)
 				{
 				case TextureCompression.BC1_Crunched:
-					if (!bitmap2D2.CrunchCompress(text, TextureFormat.BC1, normalMap: false, maxThreads))
+					if (!stepBitmap.CrunchCompress(path, TextureFormat.BC1, normalMap: false, maxThreads))
 					{
-						throw new Exception("Could not compress with BC1. Bitmap: " + bitmap2D2.ToString());
+						throw new Exception("Could not compress with BC1. Bitmap: " + stepBitmap.ToString());
 					}
 					break;
 				case TextureCompression.BC3_Crunched:
-					if (!bitmap2D2.CrunchCompress(text, TextureFormat.BC3, normalMap: false, maxThreads))
+					if (!stepBitmap.CrunchCompress(path, TextureFormat.BC3, normalMap: false, maxThreads))
 					{
-						throw new Exception("Could not compress with BC3. Bitmap: " + bitmap2D2.ToString());
+						throw new Exception("Could not compress with BC3. Bitmap: " + stepBitmap.ToString());
 					}
 					break;
 				case TextureCompression.BC3nm_Crunched:
-					if (!bitmap2D2.CrunchCompress(text, TextureFormat.BC3, normalMap: true, maxThreads))
+					if (!stepBitmap.CrunchCompress(path, TextureFormat.BC3, normalMap: true, maxThreads))
 					{
-						throw new Exception("Could not compress with BC3. Bitmap: " + bitmap2D2.ToString());
+						throw new Exception("Could not compress with BC3. Bitmap: " + stepBitmap.ToString());
 					}
 					break;
 				case TextureCompression.ETC2_RGB_Crunched:
-					if (!bitmap2D2.CrunchCompress(text, TextureFormat.ETC2_RGB, normalMap: false, maxThreads))
+					if (!stepBitmap.CrunchCompress(path, TextureFormat.ETC2_RGB, normalMap: false, maxThreads))
 					{
-						throw new Exception("Could not compress with ETC2_RGB. Bitmap: " + bitmap2D2.ToString());
+						throw new Exception("Could not compress with ETC2_RGB. Bitmap: " + stepBitmap.ToString());
 					}
 					break;
 				case TextureCompression.ETC2_RGBA8_Crunched:
-					if (!bitmap2D2.CrunchCompress(text, TextureFormat.ETC2_RGBA8, normalMap: false, maxThreads))
+					if (!stepBitmap.CrunchCompress(path, TextureFormat.ETC2_RGBA8, normalMap: false, maxThreads))
 					{
-						throw new Exception("Could not compress with ETC2_RGBA8. Bitmap: " + bitmap2D2.ToString());
+						throw new Exception("Could not compress with ETC2_RGBA8. Bitmap: " + stepBitmap.ToString());
 					}
 					break;
 				case TextureCompression.BC1_LZMA:
@@ -106,38 +106,38 @@ public static class TextureVariantGenerator
 				case TextureCompression.ASTC_10x10_LZMA:
 				case TextureCompression.ASTC_12x12_LZMA:
 				{
-					TextureFormat textureFormat = texture2DVariantDescriptor.TextureCompression.ToFormat(null, false);
+					TextureFormat textureFormat = stepDescriptor.TextureCompression.ToFormat(null, false);
 					if (Bitmap2D.SupportsBlockCompression(textureFormat))
 					{
-						bitmap2D2.BlockCompress(textureFormat, texture2DVariantDescriptor.CompressionQuality * 0.01f, maxThreads).SaveRaw(text, RawBitmapEncoding.LZMA);
+						stepBitmap.BlockCompress(textureFormat, stepDescriptor.CompressionQuality * 0.01f, maxThreads).SaveRaw(path, RawBitmapEncoding.LZMA);
 					}
 					else
 					{
 						// A format without block-compression support yields a result whose path is
 						// null.
-						text = null;
+						path = null;
 					}
 					break;
 				}
 				case TextureCompression.RawRGBA:
-					text += ".webp";
-					bitmap2D2.Save(text, 200);
+					path += ".webp";
+					stepBitmap.Save(path, 200);
 					break;
 				case TextureCompression.RawRGBAHalf:
-					text += ".exr";
-					bitmap2D2.Save(text, 85);
+					path += ".exr";
+					stepBitmap.Save(path, 85);
 					break;
 				default:
-					throw new Exception("Invalid texture compression: " + texture2DVariantDescriptor.TextureCompression);
+					throw new Exception("Invalid texture compression: " + stepDescriptor.TextureCompression);
 				}
-				ComputedVariantResult computedVariantResult = new ComputedVariantResult(texture2DVariantDescriptor.VariantIdentifier, text);
+				ComputedVariantResult result = new ComputedVariantResult(stepDescriptor.VariantIdentifier, path);
 				// Drops the reference once encoded so the bitmap can be reclaimed before the next
 				// one.
-				list3[num] = null;
-				list.Add(computedVariantResult);
-				variantGenerated?.Invoke(computedVariantResult);
+				chainBitmaps[i] = null;
+				results.Add(result);
+				variantGenerated?.Invoke(result);
 			}
 		}
-		return list;
+		return results;
 	}
 }
