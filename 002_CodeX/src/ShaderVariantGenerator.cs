@@ -11,21 +11,21 @@ public static class ShaderVariantGenerator
 	/// </summary>
 	public static List<ComputedVariantResult> GenerateVariants(string file, ShaderVariantDescriptor variantDescriptor, int maxThreads = -1, VariantGeneratedHandler variantGenerated = null, Predicate<string> variantFilter = null)
 	{
-		List<ComputedVariantResult> list = new List<ComputedVariantResult>();
+		List<ComputedVariantResult> results = new List<ComputedVariantResult>();
 		using (ShaderPackage shaderPackage = new ShaderPackage(file))
 		{
 			// A new GUID name per call keeps concurrent runs from overwriting each other's output.
 			string path = Path.Combine(AssetVariantHelper.TempFolder ?? Path.GetTempPath(), Guid.NewGuid().ToString());
-			byte[] array = shaderPackage.ReadVariant(variantDescriptor.TargetPlatform.PackageName(), variantDescriptor.VariantIndex);
+			byte[] variantData = shaderPackage.ReadVariant(variantDescriptor.TargetPlatform.PackageName(), variantDescriptor.VariantIndex);
 			// A missing variant returns an empty list rather than throwing.
-			if (array != null)
+			if (variantData != null)
 			{
-				File.WriteAllBytes(path, array);
-				ComputedVariantResult computedVariantResult = new ComputedVariantResult(variantDescriptor.VariantIdentifier, path);
-				list.Add(computedVariantResult);
-				variantGenerated?.Invoke(computedVariantResult);
+				File.WriteAllBytes(path, variantData);
+				ComputedVariantResult result = new ComputedVariantResult(variantDescriptor.VariantIdentifier, path);
+				results.Add(result);
+				variantGenerated?.Invoke(result);
 			}
 		}
-		return list;
+		return results;
 	}
 }
