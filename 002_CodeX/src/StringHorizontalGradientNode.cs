@@ -18,12 +18,12 @@ public class StringHorizontalGradientNode : StringContainerNode
 	/// </summary>
 	public color Sample(float normalizedPosition)
 	{
-		float num = (float)(colors.Count - 1) * normalizedPosition;
-		int i = MathX.Clamp((int)num, 0, colors.Count - 1);
-		int num2 = MathX.Min(i + 1, colors.Count - 1);
-		float factor = num - (float)i;
+		float scaledPosition = (colors.Count - 1) * normalizedPosition;
+		int i = MathX.Clamp((int)scaledPosition, 0, colors.Count - 1);
+		int nextIndex = MathX.Min(i + 1, colors.Count - 1);
+		float factor = scaledPosition - i;
 		color a = colors[i];
-		color b = colors[num2];
+		color b = colors[nextIndex];
 		return MathX.LerpUnclamped(ref a, ref b, factor);
 	}
 
@@ -48,33 +48,33 @@ public class StringHorizontalGradientNode : StringContainerNode
 		{
 			return null;
 		}
-		List<color> list = new List<color>();
+		List<color> parsedColors = new List<color>();
 		while (parameters.Length > 0)
 		{
 			if (parameters[0] != '#')
 			{
 				return null;
 			}
-			int num = parameters.IndexOf(',');
-			if (color.FromHexCode((num > 0) ? parameters.Slice(0, num) : parameters, out var parsedColor, out bool _, 1f))
+			int commaIndex = parameters.IndexOf(',');
+			if (color.FromHexCode((commaIndex > 0) ? parameters.Slice(0, commaIndex) : parameters, out var parsedColor, out bool _, 1f))
 			{
-				list.Add(parsedColor);
+				parsedColors.Add(parsedColor);
 			}
 			else
 			{
 				return null;
 			}
 			// No further comma means this was the last colour.
-			if (num < 0)
+			if (commaIndex < 0)
 			{
 				break;
 			}
-			parameters = parameters.Slice(num + 1);
+			parameters = parameters.Slice(commaIndex + 1);
 		}
-		if (list.Count == 0)
+		if (parsedColors.Count == 0)
 		{
 			return null;
 		}
-		return new StringHorizontalGradientNode(list, startIndex, parent);
+		return new StringHorizontalGradientNode(parsedColors, startIndex, parent);
 	}
 }
