@@ -34,11 +34,8 @@ namespace CodeX
 				{
 					// The module matrix is indexed by row then column, so i is y and j is x.
 					bool isDark = qrData.ModuleMatrix[i][j];
-					Bitmap2D target = bitmap;
-					int x = j;
-					int y = i;
 					color pixel = (isDark ? onColor : offColor);
-					target.SetPixel(x, y, in pixel);
+					bitmap.SetPixel(j, i, in pixel);
 				}
 			}
 		}
