@@ -193,8 +193,8 @@ namespace CodeX
 		public Bitmap2D GetFaceAsBitmap2D(Face face, bool mipmaps = true)
 		{
 			Bitmap2D result = new Bitmap2D(Size.x, Size.y, Format, mipmaps && base.HasMipMaps);
-			int num = (result.HasMipMaps ? MipMapLevels : 1);
-			for (int i = 0; i < num; i++)
+			int levelCount = (result.HasMipMaps ? MipMapLevels : 1);
+			for (int i = 0; i < levelCount; i++)
 			{
 				result.FillFrom(this, face, i);
 			}
@@ -358,13 +358,13 @@ namespace CodeX
 			{
 				return ConvertTo(sourceFormat).BlockCompress(targetFormat, quality, maxThreads);
 			}
-			BitmapCube bitmapCube = new BitmapCube(Size.x, Size.y, targetFormat, HasMipMaps, OriginalFormat);
-			List<MipMapBuffer> list = new List<MipMapBuffer>();
-			GetMipMapBuffers(list);
-			List<MipMapBuffer> list2 = new List<MipMapBuffer>();
-			bitmapCube.GetMipMapBuffers(list2);
-			BitmapBlockCompression.BlockCompress(list, list2, Format, targetFormat, quality, maxThreads);
-			return bitmapCube;
+			BitmapCube compressed = new BitmapCube(Size.x, Size.y, targetFormat, HasMipMaps, OriginalFormat);
+			List<MipMapBuffer> sourceBuffers = new List<MipMapBuffer>();
+			GetMipMapBuffers(sourceBuffers);
+			List<MipMapBuffer> targetBuffers = new List<MipMapBuffer>();
+			compressed.GetMipMapBuffers(targetBuffers);
+			BitmapBlockCompression.BlockCompress(sourceBuffers, targetBuffers, Format, targetFormat, quality, maxThreads);
+			return compressed;
 		}
 	}
 }
