@@ -1038,11 +1038,11 @@ namespace CodeX
 
 					if (chunkFilter != null)
 					{
-						var finalSlice2 = SampleHelper.AsAudioBuffer<S>(finalSlice);
+						var sampleSlice = SampleHelper.AsAudioBuffer<S>(finalSlice);
 						// isLast lets the chunk filter flush any state it holds once the final
 						// chunk arrives.
-						chunkFilter(ref finalSlice2, count <= 0);
-						finalSlice = MemoryMarshal.Cast<S, float>(finalSlice2);
+						chunkFilter(ref sampleSlice, count <= 0);
+						finalSlice = MemoryMarshal.Cast<S, float>(sampleSlice);
 					}
 
 					intEncoder.Write(finalSlice);
