@@ -546,10 +546,10 @@ namespace CodeX
 			{
 				for (int x = 0; x < Size.x; x++)
 				{
-					int y2 = (Size.y - 1) - y;
+					int mirrorY = (Size.y - 1) - y;
 					color c = this[x, y];
-					this[x, y] = this[x, y2];
-					this[x, y2] = c;
+					this[x, y] = this[x, mirrorY];
+					this[x, mirrorY] = c;
 				}
 			});
 		}
