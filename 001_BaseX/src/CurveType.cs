@@ -156,17 +156,17 @@ namespace BaseX
 				{
 					return keyframes[keyframeIndex].value;
 				}
-				InternKeyframe internKeyframe = keyframes[keyframeIndex];
-				InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+				InternKeyframe keyframe = keyframes[keyframeIndex];
+				InternKeyframe nextKeyframe = keyframes[keyframeIndex + 1];
 				// A position at or past the midpoint between the two keyframe times switches to
 				// the next value; before it the current value is held. Example: keys at 2.0 and
 				// 4.0, position 3.0 gives 0.5 and returns the second key's value, position 2.9
 				// gives 0.45 and returns the first.
-				if (!(MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position) >= 0.5f))
+				if (!(MathX.InverseLerp(keyframe.time, nextKeyframe.time, position) >= 0.5f))
 				{
-					return internKeyframe.value;
+					return keyframe.value;
 				}
-				return internKeyframe2.value;
+				return nextKeyframe.value;
 			}
 			// Only Hold and Linear are handled for boolean values; any other mode, such as a
 			// curved one, ends here with an exception rather than a sampled value.
@@ -441,15 +441,15 @@ namespace BaseX
 				{
 					return keyframes[keyframeIndex].value;
 				}
-				InternKeyframe internKeyframe = keyframes[keyframeIndex];
-				InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+				InternKeyframe keyframe = keyframes[keyframeIndex];
+				InternKeyframe nextKeyframe = keyframes[keyframeIndex + 1];
 				// Comparing with >= means a position exactly at the midpoint already takes the
 				// next value.
-				if (!(MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position) >= 0.5f))
+				if (!(MathX.InverseLerp(keyframe.time, nextKeyframe.time, position) >= 0.5f))
 				{
-					return internKeyframe.value;
+					return keyframe.value;
 				}
-				return internKeyframe2.value;
+				return nextKeyframe.value;
 			}
 			default:
 				throw new Exception("Invalid interpolation type:" + keyframeInterpolation);
