@@ -66,8 +66,8 @@ namespace CodeX
 			for (int i = 0; i < sourceBuffers.Count; i++)
 			{
 				int2 size = sourceBuffers[i].size;
-				Memory<byte> buffer = sourceBuffers[i].buffer;
-				Memory<byte> buffer2 = targetBuffers[i].buffer;
+				Memory<byte> sourceBuffer = sourceBuffers[i].buffer;
+				Memory<byte> targetBuffer = targetBuffers[i].buffer;
 				CMP_Texture source = new CMP_Texture();
 				source.width = (uint)size.x;
 				source.height = (uint)size.y;
@@ -93,12 +93,12 @@ namespace CodeX
 				target.CalculateDataSize();
 				// Both spans stay pinned during the native call so the GC cannot move them while
 				// the library writes through raw pointers.
-				fixed (byte* ptr = &buffer.Span.GetPinnableReference())
+				fixed (byte* sourcePtr = &sourceBuffer.Span.GetPinnableReference())
 				{
-					fixed (byte* ptr2 = &buffer2.Span.GetPinnableReference())
+					fixed (byte* targetPtr = &targetBuffer.Span.GetPinnableReference())
 					{
-						source.data = new IntPtr(ptr);
-						target.data = new IntPtr(ptr2);
+						source.data = new IntPtr(sourcePtr);
+						target.data = new IntPtr(targetPtr);
 						CMP_ERROR error = SDK_NativeMethods.CMP_ConvertTexture(source, target, options, IntPtr.Zero);
 						if (error != 0)
 						{
