@@ -57,12 +57,12 @@ namespace CodeX
                         {
                             var dirName = Path.GetFileName(dir);
                             if (dirName.ToLower().Contains("blender foundation"))
-                                foreach (var dir2 in Directory.GetDirectories(dir))
+                                foreach (var subDir in Directory.GetDirectories(dir))
                                 {
-                                    fullPath = Path.Combine(dir2, "blender.exe");
+                                    fullPath = Path.Combine(subDir, "blender.exe");
                                     if (File.Exists(fullPath))
                                     {
-                                        RootDir = dir2;
+                                        RootDir = subDir;
                                         Executable = fullPath;
                                         return;
                                     }
