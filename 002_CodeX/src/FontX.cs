@@ -139,29 +139,29 @@ namespace CodeX
 		/// <returns></returns>
 		public float2 GetKerning(uint leftGlyphId, uint rightGlyphId)
 		{
-			if (kerningCache.TryGetValue(leftGlyphId, out var value) && value.TryGetValue(rightGlyphId, out var value2))
+			if (kerningCache.TryGetValue(leftGlyphId, out var pairKernings) && pairKernings.TryGetValue(rightGlyphId, out var kerning))
 			{
-				return value2;
+				return kerning;
 			}
 			if (fontDataSource == null)
 			{
 				return float2.Zero;
 			}
-			// On a miss for the left glyph, value is null from TryGetValue and a fresh inner
+			// On a miss for the left glyph, pairKernings is null from TryGetValue and a fresh inner
 			// dictionary is built to hold this pair.
-			if (value == null)
+			if (pairKernings == null)
 			{
-				value = new ConcurrentDictionary<uint, float2>();
+				pairKernings = new ConcurrentDictionary<uint, float2>();
 			}
-			value2 = fontDataSource.ExtractKerning(leftGlyphId, rightGlyphId);
+			kerning = fontDataSource.ExtractKerning(leftGlyphId, rightGlyphId);
 			// If another thread published an inner dictionary for leftGlyphId first, TryAdd fails.
 			// The pair is then added to the published dictionary so the result is not lost. When
 			// the inner dictionary already existed, the first TryAdd writes into it directly.
-			if (value.TryAdd(rightGlyphId, value2) && !kerningCache.TryAdd(leftGlyphId, value) && kerningCache.TryGetValue(leftGlyphId, out value))
+			if (pairKernings.TryAdd(rightGlyphId, kerning) && !kerningCache.TryAdd(leftGlyphId, pairKernings) && kerningCache.TryGetValue(leftGlyphId, out pairKernings))
 			{
-				value.TryAdd(rightGlyphId, value2);
+				pairKernings.TryAdd(rightGlyphId, kerning);
 			}
-			return value2;
+			return kerning;
 		}
 
 		/// <summary>
