@@ -196,17 +196,17 @@ public class MeshMetadata : IAssetMetadata
 		if (mesh.SubmeshMetadata != null)
 		{
 			SubmeshMetadata = new List<BaseX.SubmeshMetadata>();
-			foreach (BaseX.SubmeshMetadata submeshMetadata2 in mesh.SubmeshMetadata)
+			foreach (BaseX.SubmeshMetadata submesh in mesh.SubmeshMetadata)
 			{
-				SubmeshMetadata.Add(submeshMetadata2);
+				SubmeshMetadata.Add(submesh);
 			}
 		}
 		if (mesh.BoneMetadata != null)
 		{
 			BoneMetadata = new List<BaseX.BoneMetadata>();
-			foreach (BaseX.BoneMetadata boneMetadata2 in mesh.BoneMetadata)
+			foreach (BaseX.BoneMetadata bone in mesh.BoneMetadata)
 			{
-				BoneMetadata.Add(boneMetadata2);
+				BoneMetadata.Add(bone);
 			}
 		}
 		if (mesh.ApproximateBoneBounds != null)
@@ -254,15 +254,15 @@ public class MeshMetadata : IAssetMetadata
 		// Areas and lengths are separate passes over the triangles; the "Size" fields take the
 		// length statistics.
 		mesh.CalculateTriangleAreas(out var smallest, out var largest, out var average, out var median);
-		mesh.CalculateTriangleLengths(out var smallest2, out var largest2, out var average2, out var median2);
+		mesh.CalculateTriangleLengths(out var smallestLength, out var largestLength, out var averageLength, out var medianLength);
 		meshMetadata.SmallestTriangleArea = smallest;
 		meshMetadata.LargestTriangleArea = largest;
 		meshMetadata.AverageTriangleArea = average;
 		meshMetadata.MedianTriangleArea = median;
-		meshMetadata.SmallestTriangleSize = smallest2;
-		meshMetadata.LargestTriangleSize = largest2;
-		meshMetadata.AverageTriangleSize = average2;
-		meshMetadata.MedianTriangleSize = median2;
+		meshMetadata.SmallestTriangleSize = smallestLength;
+		meshMetadata.LargestTriangleSize = largestLength;
+		meshMetadata.AverageTriangleSize = averageLength;
+		meshMetadata.MedianTriangleSize = medianLength;
 		meshMetadata.SubmeshMetadata = mesh.CalculateSubmeshMetadata();
 		// Bone data is computed only for meshes with bone bindings; otherwise both bone lists stay
 		// null.
