@@ -88,10 +88,10 @@ namespace CodeX
         /// </summary>
         public void Dispose()
         {
-            Face face2;
+            Face oldFace;
             lock (face)
             {
-                face2 = face;
+                oldFace = face;
                 face = null;
             }
             outlineFuncs?.Dispose();
@@ -99,10 +99,10 @@ namespace CodeX
 
             lock (SharpFontLibrary)
             {
-                if (face2 == null)
+                if (oldFace == null)
                     return;
 
-                face2.Dispose();
+                oldFace.Dispose();
             }
         }
 
