@@ -54,11 +54,11 @@ namespace CodeX
 
             for (int j = 0; j < Length; j++)
             {
-                float fontSize2 = fontSize;
+                float glyphSize = fontSize;
                 char c = this[j];
 
                 foreach (ISizeFilter sizeFilter in sizeFilterCache)
-                    fontSize2 = sizeFilter.FilterSize(fontSize2, StartIndex + j);
+                    glyphSize = sizeFilter.FilterSize(glyphSize, StartIndex + j);
                 foreach (ICharacterFilter characterFilter in characterFilterCache)
                     c = characterFilter.FilterCharacter(c, StartIndex + j);
 
@@ -118,10 +118,10 @@ namespace CodeX
                 if (!kerning || font != lastFont)
                     lastGlyphId = null;
 
-                AppendGlyph(fontSize2, StartIndex + j, new float2(0, baseline), metrics, font, lastGlyphId);
+                AppendGlyph(glyphSize, StartIndex + j, new float2(0, baseline), metrics, font, lastGlyphId);
 
                 lastGlyphId = metrics.glyphId;
-                lastSize = fontSize2;
+                lastSize = glyphSize;
                 lastFont = font;
 
                 // Skips the low surrogate already consumed into this glyph.
