@@ -49,12 +49,12 @@ namespace CodeX
 			{
 				throw new Exception("Header already written");
 			}
-			OggPacket packet = HeaderPacketBuilder.BuildInfoPacket(info);
-			OggPacket packet2 = HeaderPacketBuilder.BuildCommentsPacket(comments);
-			OggPacket packet3 = HeaderPacketBuilder.BuildBooksPacket(info);
-			oggStream.PacketIn(packet);
-			oggStream.PacketIn(packet2);
-			oggStream.PacketIn(packet3);
+			OggPacket infoPacket = HeaderPacketBuilder.BuildInfoPacket(info);
+			OggPacket commentsPacket = HeaderPacketBuilder.BuildCommentsPacket(comments);
+			OggPacket booksPacket = HeaderPacketBuilder.BuildBooksPacket(info);
+			oggStream.PacketIn(infoPacket);
+			oggStream.PacketIn(commentsPacket);
+			oggStream.PacketIn(booksPacket);
 			// Passing true forces the header packets out to full pages before any audio, so they
 			// sit on their own pages.
 			while (oggStream.PageOut(out var og, true))
