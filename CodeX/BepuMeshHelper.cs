@@ -138,7 +138,7 @@ namespace CodeX
             mesh = new Mesh();
 
             ExtractTriangles(meshx, dualSided, bufferPool, bufferLock, meshDataExtracted, out mesh.Triangles);
-            DeserializeTree(stream, bufferPool, ref mesh.Tree);            
+            DeserializeTree(stream, bufferPool, bufferLock, ref mesh.Tree);            
 
             // Each leaf indexes a triangle, so more leaves than triangles means the stream belongs
             // to a different mesh.
@@ -146,8 +146,10 @@ namespace CodeX
                 throw new InvalidDataException("Collider leaf count " + mesh.Tree.LeafCount + " exceeds triangle count " + mesh.Triangles.Length);
         }
 
-        public static void DeserializeTree(Stream stream, BufferPool bufferPool, ref Tree tree)
+        public static void DeserializeTree(Stream stream, BufferPool bufferPool, object bufferLock, ref Tree tree)
         {
+            bufferLock = bufferLock ?? new object();
+
             var reader = new BinaryReader(stream);
 
             int leafCount = reader.ReadInt32();
@@ -163,8 +165,11 @@ namespace CodeX
 
             // Buffers are taken before validation finishes; a throw further on leaves them taken
             // from the pool.
-            bufferPool.Take(leafCount, out tree.Leaves);
-            bufferPool.Take(nodeCount, out tree.Nodes);
+            lock (bufferLock)
+            {
+                bufferPool.Take(leafCount, out tree.Leaves);
+                bufferPool.Take(nodeCount, out tree.Nodes);
+            }
             tree.LeafCount = leafCount;
             tree.NodeCount = nodeCount;
 
