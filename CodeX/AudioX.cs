@@ -1343,12 +1343,14 @@ namespace CodeX
 					return;
 				case ChannelConfiguration.Stereo:
 					// The peak is measured after side extraction, and the sides are then scaled so
-					// this peak becomes 1.
-					float stereoMultiplier = 1f / ComputeMaximumAmplitude<StereoSample>((s) => s.ExtractSides());
+					// this peak becomes 1. Without sides (a silent peak) they stay unscaled at zero.
+					float stereoPeak = ComputeMaximumAmplitude<StereoSample>((s) => s.ExtractSides());
+					float stereoMultiplier = stereoPeak == 0 ? 1f : 1f / stereoPeak;
 					ProcessSamples<StereoSample>((i, s) => s.ExtractSides().Multiply(stereoMultiplier));
 					break;
 				case ChannelConfiguration.Quad:
-					float quadMultiplier = 1f / ComputeMaximumAmplitude<QuadSample>((s) => s.ExtractSides());
+					float quadPeak = ComputeMaximumAmplitude<QuadSample>((s) => s.ExtractSides());
+					float quadMultiplier = quadPeak == 0 ? 1f : 1f / quadPeak;
 					ProcessSamples<QuadSample>((i, s) => s.ExtractSides().Multiply(quadMultiplier));
 					break;
 			}

@@ -168,6 +168,10 @@ public class AudioTests
 		var stereo = new StereoSample(0.25f, 0.75f);
 		Assert.Equal(0.5f, (float)stereo.ToMono());
 		Assert.Equal(new StereoSample(-0.25f, 0.25f), stereo.ExtractSides());
+		// A clip whose channels are equal has no sides: they come out silent, not NaN.
+		var centred = new AudioX(new[] { 0.5f, 0.5f, -0.25f, -0.25f }, ChannelConfiguration.Stereo, RATE);
+		centred.ExtractSides();
+		Assert.Equal(new float[4], centred.RawSamples);
 
 		// Upmixing then downmixing gives the frame back; 5.1 folds half the center into the front.
 		MonoSample m = 0.375f;
