@@ -821,7 +821,8 @@ namespace CodeX
 
 		public color SampleUV(in float2 uv, WrapMode wrap=WrapMode.Clamp, int mipLevel = 0)
 		{
-			return GetPixelBilinear(uv.x * Size.x, uv.y * Size.y, wrap, mipLevel);
+			int2 mipSize = MipMapSize(mipLevel);
+			return GetPixelBilinear(uv.x * mipSize.x, uv.y * mipSize.y, wrap, mipLevel);
 		}
 
 		public color GetPixelBilinear(float x, float y, WrapMode wrap = WrapMode.Clamp, int mipLevel = 0)

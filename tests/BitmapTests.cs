@@ -47,6 +47,8 @@ public class BitmapTests
 		Assert.Equal((16 + 4 + 1) * 16, mipmapped.RawData.Length);
 		color expected = (mipmapped.GetPixel(2, 0) + mipmapped.GetPixel(3, 0) + mipmapped.GetPixel(2, 1) + mipmapped.GetPixel(3, 1)) * 0.25f;
 		Assert.True(MathX.Approximately(expected.b, mipmapped.GetPixel(1, 0, 1).b));
+		// UVs of a mip level span that level: u = 0.5 of the 2x2 level is its column 1.
+		Assert.Equal(mipmapped.GetPixel(1, 0, 1), mipmapped.SampleUV(new float2(0.5f, 0f), WrapMode.Repeat, 1));
 		Assert.Equal(new int2(2, 1), bitmap.GetRescaled(2, 1).Size);
 	}
 
